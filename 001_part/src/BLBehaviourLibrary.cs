@@ -193,6 +193,21 @@ using Behave.Runtime;
         }
 
         /////////////////////////////////////////////////////////
+        // Action ids
+
+        /// <summary>
+        /// Action ids under the names that MOB_SpiderDeath (T33) uses, each equal to its
+        /// ActionType value.
+        /// </summary>
+        public const int AdjustExperienceAction = (int)ActionType.AdjustExperience;
+        public const int DestroyAction = (int)ActionType.Destroy;
+        public const int DieEffectAction = (int)ActionType.DieEffect;
+        public const int NotifyDeathAction = (int)ActionType.NotifyDeath;
+        public const int StartAnimationAction = (int)ActionType.StartAnimation;
+        public const int StopAction = (int)ActionType.Stop;
+        public const int WaitAction = (int)ActionType.Wait;
+
+        /////////////////////////////////////////////////////////
         // Types
 
         /// <summary>

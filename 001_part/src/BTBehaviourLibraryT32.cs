@@ -1,6 +1,6 @@
 using System;
 using Behave.Runtime;
-using BLBehaviourLibrary;
+using static BLBehaviourLibrary;
 
 public class BTBehaviourLibraryT32 : Tree
 {

@@ -1406,7 +1406,7 @@ public class BTBehaviourLibraryPetsT59 : Behave.Runtime.Tree
         rst1 = true;
         SetActiveComponent(1);
         Behave.Runtime.BehaveResult result = sender.TickAgent(37, init1, sender, "", 0f);
-        sender.LastTickedDecorator = (int)BLBehaviourLibraryPets.DecoratorType.WhileAliveDecorator;
+        sender.LastTickedDecorator = (int)BLBehaviourLibraryPets.DecoratorType.WhileAlive;
         // Decorator Success ticks the child and passes on the child's Success or Failure.
         // Decorator Failure ends the node with Success, not Failure, so the parent sequence moves
         // on. Any other result (Running) still ticks the child, but the child's outcome only
@@ -1514,7 +1514,7 @@ public class BTBehaviourLibraryPetsT59 : Behave.Runtime.Tree
         // 20f is the range passed to WhilePlayerInRange. Tick27 uses the same 20f with
         // WhilePlayerNotInRange, and the two branches are meant to divide the same distance.
         Behave.Runtime.BehaveResult result = sender.TickAgent(43, init3, sender, "", 20f);
-        sender.LastTickedDecorator = (int)BLBehaviourLibraryPets.DecoratorType.WhilePlayerInRangeDecorator;
+        sender.LastTickedDecorator = (int)BLBehaviourLibraryPets.DecoratorType.WhilePlayerInRange;
         switch(result)
         {
         case Behave.Runtime.BehaveResult.Success:
@@ -1614,7 +1614,7 @@ public class BTBehaviourLibraryPetsT59 : Behave.Runtime.Tree
         // 20f here is the target range. It matches the 20f that Tick13 passes to
         // WhileTargetInRange.
         Behave.Runtime.BehaveResult result = sender.TickAgent(48, init5, sender, "", 20f);
-        sender.LastTickedDecorator = (int)BLBehaviourLibraryPets.DecoratorType.WhileTargetNotInRangeDecorator;
+        sender.LastTickedDecorator = (int)BLBehaviourLibraryPets.DecoratorType.WhileTargetNotInRange;
         switch(result)
         {
         case Behave.Runtime.BehaveResult.Success:
@@ -1714,7 +1714,7 @@ public class BTBehaviourLibraryPetsT59 : Behave.Runtime.Tree
         // 4f is a tighter player radius, nested inside the outer 20f check. Tick12 uses the same
         // 4f for the opposite case.
         Behave.Runtime.BehaveResult result = sender.TickAgent(43, init7, sender, "", 4f);
-        sender.LastTickedDecorator = (int)BLBehaviourLibraryPets.DecoratorType.WhilePlayerInRangeDecorator;
+        sender.LastTickedDecorator = (int)BLBehaviourLibraryPets.DecoratorType.WhilePlayerInRange;
         switch(result)
         {
         case Behave.Runtime.BehaveResult.Success:
@@ -1826,7 +1826,7 @@ public class BTBehaviourLibraryPetsT59 : Behave.Runtime.Tree
         rst9 = true;
         SetActiveComponent(9);
         Behave.Runtime.BehaveResult result = sender.TickAgent(23, init9, sender, "", 0f);
-        sender.LastTickedAction = (int)BLBehaviourLibraryPets.ActionType.StopAction;
+        sender.LastTickedAction = (int)BLBehaviourLibraryPets.ActionType.Stop;
         // A plain action gets init true again once it stops returning Running. If it is ticked
         // again later, it starts fresh without waiting for a Reset.
         init9 = !(result == Behave.Runtime.BehaveResult.Running);
@@ -1858,7 +1858,7 @@ public class BTBehaviourLibraryPetsT59 : Behave.Runtime.Tree
         // "Fly" is the string parameter that game code reads through ActiveStringParameter when
         // the action is ticked. The same string is passed again on reset.
         Behave.Runtime.BehaveResult result = sender.TickAgent(21, init10, sender, "Fly", 0f);
-        sender.LastTickedAction = (int)BLBehaviourLibraryPets.ActionType.StartAnimationAction;
+        sender.LastTickedAction = (int)BLBehaviourLibraryPets.ActionType.StartAnimation;
         init10 = !(result == Behave.Runtime.BehaveResult.Running);
         switch(result)
         {
@@ -1886,7 +1886,7 @@ public class BTBehaviourLibraryPetsT59 : Behave.Runtime.Tree
         rst11 = true;
         SetActiveComponent(11);
         Behave.Runtime.BehaveResult result = sender.TickAgent(11, init11, sender, "", 0f);
-        sender.LastTickedAction = (int)BLBehaviourLibraryPets.ActionType.FacePlayerAction;
+        sender.LastTickedAction = (int)BLBehaviourLibraryPets.ActionType.FacePlayer;
         init11 = !(result == Behave.Runtime.BehaveResult.Running);
         switch(result)
         {
@@ -1916,7 +1916,7 @@ public class BTBehaviourLibraryPetsT59 : Behave.Runtime.Tree
         // Beyond 4 of the player, the ref33 sub-tree runs. Tick13 runs its own ref34 instance of
         // the same tree type.
         Behave.Runtime.BehaveResult result = sender.TickAgent(44, init12, sender, "", 4f);
-        sender.LastTickedDecorator = (int)BLBehaviourLibraryPets.DecoratorType.WhilePlayerNotInRangeDecorator;
+        sender.LastTickedDecorator = (int)BLBehaviourLibraryPets.DecoratorType.WhilePlayerNotInRange;
         switch(result)
         {
         case Behave.Runtime.BehaveResult.Success:
@@ -1967,7 +1967,7 @@ public class BTBehaviourLibraryPetsT59 : Behave.Runtime.Tree
         // With a target within 20: first the non-creative handling (Tick15), then the loot
         // follow-up (Tick24).
         Behave.Runtime.BehaveResult result = sender.TickAgent(45, init13, sender, "", 20f);
-        sender.LastTickedDecorator = (int)BLBehaviourLibraryPets.DecoratorType.WhileTargetInRangeDecorator;
+        sender.LastTickedDecorator = (int)BLBehaviourLibraryPets.DecoratorType.WhileTargetInRange;
         switch(result)
         {
         case Behave.Runtime.BehaveResult.Success:
@@ -2063,7 +2063,7 @@ public class BTBehaviourLibraryPetsT59 : Behave.Runtime.Tree
         // In creative mode this decorator fails, so Tick15 reports Success and the loot and mob
         // handling is skipped.
         Behave.Runtime.BehaveResult result = sender.TickAgent(41, init15, sender, "", 0f);
-        sender.LastTickedDecorator = (int)BLBehaviourLibraryPets.DecoratorType.WhileNotCreativeDecorator;
+        sender.LastTickedDecorator = (int)BLBehaviourLibraryPets.DecoratorType.WhileNotCreative;
         switch(result)
         {
         case Behave.Runtime.BehaveResult.Success:
@@ -2161,7 +2161,7 @@ public class BTBehaviourLibraryPetsT59 : Behave.Runtime.Tree
         rst17 = true;
         SetActiveComponent(17);
         Behave.Runtime.BehaveResult result = sender.TickAgent(46, init17, sender, "", 0f);
-        sender.LastTickedDecorator = (int)BLBehaviourLibraryPets.DecoratorType.WhileTargetIsLootDecorator;
+        sender.LastTickedDecorator = (int)BLBehaviourLibraryPets.DecoratorType.WhileTargetIsLoot;
         switch(result)
         {
         case Behave.Runtime.BehaveResult.Success:
@@ -2241,7 +2241,7 @@ public class BTBehaviourLibraryPetsT59 : Behave.Runtime.Tree
         rst19 = true;
         SetActiveComponent(19);
         Behave.Runtime.BehaveResult result = sender.TickAgent(47, init19, sender, "", 0f);
-        sender.LastTickedDecorator = (int)BLBehaviourLibraryPets.DecoratorType.WhileTargetIsMobDecorator;
+        sender.LastTickedDecorator = (int)BLBehaviourLibraryPets.DecoratorType.WhileTargetIsMob;
         switch(result)
         {
         case Behave.Runtime.BehaveResult.Success:
@@ -2342,7 +2342,7 @@ public class BTBehaviourLibraryPetsT59 : Behave.Runtime.Tree
         // 0.1f is the health threshold passed as the float parameter. Its scale and meaning are
         // defined by the forward that handles WhileHealthDecorator.
         Behave.Runtime.BehaveResult result = sender.TickAgent(40, init21, sender, "", 0.1f);
-        sender.LastTickedDecorator = (int)BLBehaviourLibraryPets.DecoratorType.WhileHealthDecorator;
+        sender.LastTickedDecorator = (int)BLBehaviourLibraryPets.DecoratorType.WhileHealth;
         switch(result)
         {
         case Behave.Runtime.BehaveResult.Success:
@@ -2391,7 +2391,7 @@ public class BTBehaviourLibraryPetsT59 : Behave.Runtime.Tree
         rst22 = true;
         SetActiveComponent(22);
         Behave.Runtime.BehaveResult result = sender.TickAgent(42, init22, sender, "", 0.1f);
-        sender.LastTickedDecorator = (int)BLBehaviourLibraryPets.DecoratorType.WhileNotHealthDecorator;
+        sender.LastTickedDecorator = (int)BLBehaviourLibraryPets.DecoratorType.WhileNotHealth;
         switch(result)
         {
         case Behave.Runtime.BehaveResult.Success:
@@ -2516,7 +2516,7 @@ public class BTBehaviourLibraryPetsT59 : Behave.Runtime.Tree
         // This is the second WhileTargetIsLoot node. It has its own init25 and its own sub-tree,
         // ref26, separate from Tick17.
         Behave.Runtime.BehaveResult result = sender.TickAgent(46, init25, sender, "", 0f);
-        sender.LastTickedDecorator = (int)BLBehaviourLibraryPets.DecoratorType.WhileTargetIsLootDecorator;
+        sender.LastTickedDecorator = (int)BLBehaviourLibraryPets.DecoratorType.WhileTargetIsLoot;
         switch(result)
         {
         case Behave.Runtime.BehaveResult.Success:
@@ -2590,7 +2590,7 @@ public class BTBehaviourLibraryPetsT59 : Behave.Runtime.Tree
         rst27 = true;
         SetActiveComponent(27);
         Behave.Runtime.BehaveResult result = sender.TickAgent(44, init27, sender, "", 20f);
-        sender.LastTickedDecorator = (int)BLBehaviourLibraryPets.DecoratorType.WhilePlayerNotInRangeDecorator;
+        sender.LastTickedDecorator = (int)BLBehaviourLibraryPets.DecoratorType.WhilePlayerNotInRange;
         switch(result)
         {
         case Behave.Runtime.BehaveResult.Success:
@@ -2690,7 +2690,7 @@ public class BTBehaviourLibraryPetsT59 : Behave.Runtime.Tree
         // 30f is wider than the 20f of the enclosing check, so ref30 covers only distances between
         // 20 and 30 of the player.
         Behave.Runtime.BehaveResult result = sender.TickAgent(43, init29, sender, "", 30f);
-        sender.LastTickedDecorator = (int)BLBehaviourLibraryPets.DecoratorType.WhilePlayerInRangeDecorator;
+        sender.LastTickedDecorator = (int)BLBehaviourLibraryPets.DecoratorType.WhilePlayerInRange;
         switch(result)
         {
         case Behave.Runtime.BehaveResult.Success:

@@ -440,7 +440,7 @@ public class BTBehaviourLibraryPetsT81 : Tree
                     else
                         result = sender.ActiveAgent.Tick(sender);
                     break;
-                case BLBehaviourLibraryPets.ActionType.Duration:
+                case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.Duration:
                     if (init && DIFDuration != null && DIFDuration(sender) == BehaveResult.Failure)
                         result = BehaveResult.Failure;
                     else if (DTFDuration != null)
@@ -448,7 +448,7 @@ public class BTBehaviourLibraryPetsT81 : Tree
                     else
                         result = sender.ActiveAgent.Tick(sender);
                     break;
-                case BLBehaviourLibraryPets.ActionType.WhilePlayerInRange:
+                case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.WhilePlayerInRange:
                     if (init && DIFWhilePlayerInRange != null && DIFWhilePlayerInRange(sender) == BehaveResult.Failure)
                         result = BehaveResult.Failure;
                     else if (DTFWhilePlayerInRange != null)
@@ -456,7 +456,7 @@ public class BTBehaviourLibraryPetsT81 : Tree
                     else
                         result = sender.ActiveAgent.Tick(sender);
                     break;
-                case BLBehaviourLibraryPets.ActionType.WhileTargetNotInRange:
+                case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.WhileTargetNotInRange:
                     if (init && DIFWhileTargetNotInRange != null && DIFWhileTargetNotInRange(sender) == BehaveResult.Failure)
                         result = BehaveResult.Failure;
                     else if (DTFWhileTargetNotInRange != null)
@@ -464,7 +464,7 @@ public class BTBehaviourLibraryPetsT81 : Tree
                     else
                         result = sender.ActiveAgent.Tick(sender);
                     break;
-                case BLBehaviourLibraryPets.ActionType.WhilePlayerNotInRange:
+                case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.WhilePlayerNotInRange:
                     if (init && DIFWhilePlayerNotInRange != null && DIFWhilePlayerNotInRange(sender) == BehaveResult.Failure)
                         result = BehaveResult.Failure;
                     else if (DTFWhilePlayerNotInRange != null)
@@ -472,7 +472,7 @@ public class BTBehaviourLibraryPetsT81 : Tree
                     else
                         result = sender.ActiveAgent.Tick(sender);
                     break;
-                case BLBehaviourLibraryPets.ActionType.WhileTargetInRange:
+                case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.WhileTargetInRange:
                     if (init && DIFWhileTargetInRange != null && DIFWhileTargetInRange(sender) == BehaveResult.Failure)
                         result = BehaveResult.Failure;
                     else if (DTFWhileTargetInRange != null)
@@ -480,7 +480,7 @@ public class BTBehaviourLibraryPetsT81 : Tree
                     else
                         result = sender.ActiveAgent.Tick(sender);
                     break;
-                case BLBehaviourLibraryPets.ActionType.WhileNotCreative:
+                case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.WhileNotCreative:
                     if (init && DIFWhileNotCreative != null && DIFWhileNotCreative(sender) == BehaveResult.Failure)
                         result = BehaveResult.Failure;
                     else if (DTFWhileNotCreative != null)
@@ -488,7 +488,7 @@ public class BTBehaviourLibraryPetsT81 : Tree
                     else
                         result = sender.ActiveAgent.Tick(sender);
                     break;
-                case BLBehaviourLibraryPets.ActionType.WhileTargetIsLoot:
+                case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.WhileTargetIsLoot:
                     if (init && DIFWhileTargetIsLoot != null && DIFWhileTargetIsLoot(sender) == BehaveResult.Failure)
                         result = BehaveResult.Failure;
                     else if (DTFWhileTargetIsLoot != null)
@@ -496,7 +496,7 @@ public class BTBehaviourLibraryPetsT81 : Tree
                     else
                         result = sender.ActiveAgent.Tick(sender);
                     break;
-                case BLBehaviourLibraryPets.ActionType.WhileTargetIsMob:
+                case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.WhileTargetIsMob:
                     if (init && DIFWhileTargetIsMob != null && DIFWhileTargetIsMob(sender) == BehaveResult.Failure)
                         result = BehaveResult.Failure;
                     else if (DTFWhileTargetIsMob != null)
@@ -504,7 +504,7 @@ public class BTBehaviourLibraryPetsT81 : Tree
                     else
                         result = sender.ActiveAgent.Tick(sender);
                     break;
-                case BLBehaviourLibraryPets.ActionType.WhileHealth:
+                case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.WhileHealth:
                     if (init && DIFWhileHealth != null && DIFWhileHealth(sender) == BehaveResult.Failure)
                         result = BehaveResult.Failure;
                     else if (DTFWhileHealth != null)
@@ -512,7 +512,7 @@ public class BTBehaviourLibraryPetsT81 : Tree
                     else
                         result = sender.ActiveAgent.Tick(sender);
                     break;
-                case BLBehaviourLibraryPets.ActionType.WhileNotHealth:
+                case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.WhileNotHealth:
                     if (init && DIFWhileNotHealth != null && DIFWhileNotHealth(sender) == BehaveResult.Failure)
                         result = BehaveResult.Failure;
                     else if (DTFWhileNotHealth != null)
@@ -520,7 +520,7 @@ public class BTBehaviourLibraryPetsT81 : Tree
                     else
                         result = sender.ActiveAgent.Tick(sender);
                     break;
-                case BLBehaviourLibraryPets.ActionType.WhileAlive:
+                case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.WhileAlive:
                     if (init && DIFWhileAlive != null && DIFWhileAlive(sender) == BehaveResult.Failure)
                         result = BehaveResult.Failure;
                     else if (DTFWhileAlive != null)
@@ -528,7 +528,7 @@ public class BTBehaviourLibraryPetsT81 : Tree
                     else
                         result = sender.ActiveAgent.Tick(sender);
                     break;
-                case BLBehaviourLibraryPets.ActionType.WhileHaveSnowballs:
+                case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.WhileHaveSnowballs:
                     if (init && DIFWhileHaveSnowballs != null && DIFWhileHaveSnowballs(sender) == BehaveResult.Failure)
                         result = BehaveResult.Failure;
                     else if (DTFWhileHaveSnowballs != null)
@@ -691,7 +691,7 @@ public class BTBehaviourLibraryPetsT81 : Tree
                         return;
                     }
                     break;
-                case BLBehaviourLibraryPets.ActionType.Duration:
+                case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.Duration:
                     if (DRFDuration != null)
                     {
                         DRFDuration(sender);
@@ -699,7 +699,7 @@ public class BTBehaviourLibraryPetsT81 : Tree
                         return;
                     }
                     break;
-                case BLBehaviourLibraryPets.ActionType.WhilePlayerInRange:
+                case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.WhilePlayerInRange:
                     if (DRFWhilePlayerInRange != null)
                     {
                         DRFWhilePlayerInRange(sender);
@@ -707,7 +707,7 @@ public class BTBehaviourLibraryPetsT81 : Tree
                         return;
                     }
                     break;
-                case BLBehaviourLibraryPets.ActionType.WhileTargetNotInRange:
+                case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.WhileTargetNotInRange:
                     if (DRFWhileTargetNotInRange != null)
                     {
                         DRFWhileTargetNotInRange(sender);
@@ -715,7 +715,7 @@ public class BTBehaviourLibraryPetsT81 : Tree
                         return;
                     }
                     break;
-                case BLBehaviourLibraryPets.ActionType.WhilePlayerNotInRange:
+                case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.WhilePlayerNotInRange:
                     if (DRFWhilePlayerNotInRange != null)
                     {
                         DRFWhilePlayerNotInRange(sender);
@@ -723,7 +723,7 @@ public class BTBehaviourLibraryPetsT81 : Tree
                         return;
                     }
                     break;
-                case BLBehaviourLibraryPets.ActionType.WhileTargetInRange:
+                case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.WhileTargetInRange:
                     if (DRFWhileTargetInRange != null)
                     {
                         DRFWhileTargetInRange(sender);
@@ -731,7 +731,7 @@ public class BTBehaviourLibraryPetsT81 : Tree
                         return;
                     }
                     break;
-                case BLBehaviourLibraryPets.ActionType.WhileNotCreative:
+                case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.WhileNotCreative:
                     if (DRFWhileNotCreative != null)
                     {
                         DRFWhileNotCreative(sender);
@@ -739,7 +739,7 @@ public class BTBehaviourLibraryPetsT81 : Tree
                         return;
                     }
                     break;
-                case BLBehaviourLibraryPets.ActionType.WhileTargetIsLoot:
+                case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.WhileTargetIsLoot:
                     if (DRFWhileTargetIsLoot != null)
                     {
                         DRFWhileTargetIsLoot(sender);
@@ -747,7 +747,7 @@ public class BTBehaviourLibraryPetsT81 : Tree
                         return;
                     }
                     break;
-                case BLBehaviourLibraryPets.ActionType.WhileTargetIsMob:
+                case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.WhileTargetIsMob:
                     if (DRFWhileTargetIsMob != null)
                     {
                         DRFWhileTargetIsMob(sender);
@@ -755,7 +755,7 @@ public class BTBehaviourLibraryPetsT81 : Tree
                         return;
                     }
                     break;
-                case BLBehaviourLibraryPets.ActionType.WhileHealth:
+                case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.WhileHealth:
                     if (DRFWhileHealth != null)
                     {
                         DRFWhileHealth(sender);
@@ -763,7 +763,7 @@ public class BTBehaviourLibraryPetsT81 : Tree
                         return;
                     }
                     break;
-                case BLBehaviourLibraryPets.ActionType.WhileNotHealth:
+                case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.WhileNotHealth:
                     if (DRFWhileNotHealth != null)
                     {
                         DRFWhileNotHealth(sender);
@@ -771,7 +771,7 @@ public class BTBehaviourLibraryPetsT81 : Tree
                         return;
                     }
                     break;
-                case BLBehaviourLibraryPets.ActionType.WhileAlive:
+                case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.WhileAlive:
                     if (DRFWhileAlive != null)
                     {
                         DRFWhileAlive(sender);
@@ -779,7 +779,7 @@ public class BTBehaviourLibraryPetsT81 : Tree
                         return;
                     }
                     break;
-                case BLBehaviourLibraryPets.ActionType.WhileHaveSnowballs:
+                case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.WhileHaveSnowballs:
                     if (DRFWhileHaveSnowballs != null)
                     {
                         DRFWhileHaveSnowballs(sender);
@@ -853,40 +853,40 @@ public class BTBehaviourLibraryPetsT81 : Tree
             case BLBehaviourLibraryPets.ActionType.FacePlayer:
                 AIFFacePlayer = init;
                 break;
-            case BLBehaviourLibraryPets.ActionType.Duration:
+            case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.Duration:
                 DIFDuration = init;
                 break;
-            case BLBehaviourLibraryPets.ActionType.WhilePlayerInRange:
+            case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.WhilePlayerInRange:
                 DIFWhilePlayerInRange = init;
                 break;
-            case BLBehaviourLibraryPets.ActionType.WhileTargetNotInRange:
+            case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.WhileTargetNotInRange:
                 DIFWhileTargetNotInRange = init;
                 break;
-            case BLBehaviourLibraryPets.ActionType.WhilePlayerNotInRange:
+            case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.WhilePlayerNotInRange:
                 DIFWhilePlayerNotInRange = init;
                 break;
-            case BLBehaviourLibraryPets.ActionType.WhileTargetInRange:
+            case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.WhileTargetInRange:
                 DIFWhileTargetInRange = init;
                 break;
-            case BLBehaviourLibraryPets.ActionType.WhileNotCreative:
+            case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.WhileNotCreative:
                 DIFWhileNotCreative = init;
                 break;
-            case BLBehaviourLibraryPets.ActionType.WhileTargetIsLoot:
+            case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.WhileTargetIsLoot:
                 DIFWhileTargetIsLoot = init;
                 break;
-            case BLBehaviourLibraryPets.ActionType.WhileTargetIsMob:
+            case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.WhileTargetIsMob:
                 DIFWhileTargetIsMob = init;
                 break;
-            case BLBehaviourLibraryPets.ActionType.WhileHealth:
+            case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.WhileHealth:
                 DIFWhileHealth = init;
                 break;
-            case BLBehaviourLibraryPets.ActionType.WhileNotHealth:
+            case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.WhileNotHealth:
                 DIFWhileNotHealth = init;
                 break;
-            case BLBehaviourLibraryPets.ActionType.WhileAlive:
+            case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.WhileAlive:
                 DIFWhileAlive = init;
                 break;
-            case BLBehaviourLibraryPets.ActionType.WhileHaveSnowballs:
+            case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.WhileHaveSnowballs:
                 DIFWhileHaveSnowballs = init;
                 break;
             default:
@@ -950,40 +950,40 @@ public class BTBehaviourLibraryPetsT81 : Tree
             case BLBehaviourLibraryPets.ActionType.FacePlayer:
                 ATFFacePlayer = tick;
                 break;
-            case BLBehaviourLibraryPets.ActionType.Duration:
+            case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.Duration:
                 DTFDuration = tick;
                 break;
-            case BLBehaviourLibraryPets.ActionType.WhilePlayerInRange:
+            case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.WhilePlayerInRange:
                 DTFWhilePlayerInRange = tick;
                 break;
-            case BLBehaviourLibraryPets.ActionType.WhileTargetNotInRange:
+            case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.WhileTargetNotInRange:
                 DTFWhileTargetNotInRange = tick;
                 break;
-            case BLBehaviourLibraryPets.ActionType.WhilePlayerNotInRange:
+            case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.WhilePlayerNotInRange:
                 DTFWhilePlayerNotInRange = tick;
                 break;
-            case BLBehaviourLibraryPets.ActionType.WhileTargetInRange:
+            case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.WhileTargetInRange:
                 DTFWhileTargetInRange = tick;
                 break;
-            case BLBehaviourLibraryPets.ActionType.WhileNotCreative:
+            case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.WhileNotCreative:
                 DTFWhileNotCreative = tick;
                 break;
-            case BLBehaviourLibraryPets.ActionType.WhileTargetIsLoot:
+            case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.WhileTargetIsLoot:
                 DTFWhileTargetIsLoot = tick;
                 break;
-            case BLBehaviourLibraryPets.ActionType.WhileTargetIsMob:
+            case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.WhileTargetIsMob:
                 DTFWhileTargetIsMob = tick;
                 break;
-            case BLBehaviourLibraryPets.ActionType.WhileHealth:
+            case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.WhileHealth:
                 DTFWhileHealth = tick;
                 break;
-            case BLBehaviourLibraryPets.ActionType.WhileNotHealth:
+            case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.WhileNotHealth:
                 DTFWhileNotHealth = tick;
                 break;
-            case BLBehaviourLibraryPets.ActionType.WhileAlive:
+            case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.WhileAlive:
                 DTFWhileAlive = tick;
                 break;
-            case BLBehaviourLibraryPets.ActionType.WhileHaveSnowballs:
+            case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.WhileHaveSnowballs:
                 DTFWhileHaveSnowballs = tick;
                 break;
             default:
@@ -1047,40 +1047,40 @@ public class BTBehaviourLibraryPetsT81 : Tree
             case BLBehaviourLibraryPets.ActionType.FacePlayer:
                 ARFFacePlayer = reset;
                 break;
-            case BLBehaviourLibraryPets.ActionType.Duration:
+            case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.Duration:
                 DRFDuration = reset;
                 break;
-            case BLBehaviourLibraryPets.ActionType.WhilePlayerInRange:
+            case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.WhilePlayerInRange:
                 DRFWhilePlayerInRange = reset;
                 break;
-            case BLBehaviourLibraryPets.ActionType.WhileTargetNotInRange:
+            case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.WhileTargetNotInRange:
                 DRFWhileTargetNotInRange = reset;
                 break;
-            case BLBehaviourLibraryPets.ActionType.WhilePlayerNotInRange:
+            case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.WhilePlayerNotInRange:
                 DRFWhilePlayerNotInRange = reset;
                 break;
-            case BLBehaviourLibraryPets.ActionType.WhileTargetInRange:
+            case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.WhileTargetInRange:
                 DRFWhileTargetInRange = reset;
                 break;
-            case BLBehaviourLibraryPets.ActionType.WhileNotCreative:
+            case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.WhileNotCreative:
                 DRFWhileNotCreative = reset;
                 break;
-            case BLBehaviourLibraryPets.ActionType.WhileTargetIsLoot:
+            case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.WhileTargetIsLoot:
                 DRFWhileTargetIsLoot = reset;
                 break;
-            case BLBehaviourLibraryPets.ActionType.WhileTargetIsMob:
+            case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.WhileTargetIsMob:
                 DRFWhileTargetIsMob = reset;
                 break;
-            case BLBehaviourLibraryPets.ActionType.WhileHealth:
+            case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.WhileHealth:
                 DRFWhileHealth = reset;
                 break;
-            case BLBehaviourLibraryPets.ActionType.WhileNotHealth:
+            case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.WhileNotHealth:
                 DRFWhileNotHealth = reset;
                 break;
-            case BLBehaviourLibraryPets.ActionType.WhileAlive:
+            case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.WhileAlive:
                 DRFWhileAlive = reset;
                 break;
-            case BLBehaviourLibraryPets.ActionType.WhileHaveSnowballs:
+            case (BLBehaviourLibraryPets.ActionType)BLBehaviourLibraryPets.DecoratorType.WhileHaveSnowballs:
                 DRFWhileHaveSnowballs = reset;
                 break;
             default:
@@ -1113,18 +1113,18 @@ public class BTBehaviourLibraryPetsT81 : Tree
         ReflectForwards(target, (int)BLBehaviourLibraryPets.ActionType.PetLoseExperience, "PetLoseExperienceAction");
         ReflectForwards(target, (int)BLBehaviourLibraryPets.ActionType.Destroy, "DestroyAction");
         ReflectForwards(target, (int)BLBehaviourLibraryPets.ActionType.FacePlayer, "FacePlayerAction");
-        ReflectForwards(target, (int)BLBehaviourLibraryPets.ActionType.Duration, "DurationDecorator");
-        ReflectForwards(target, (int)BLBehaviourLibraryPets.ActionType.WhilePlayerInRange, "WhilePlayerInRangeDecorator");
-        ReflectForwards(target, (int)BLBehaviourLibraryPets.ActionType.WhileTargetNotInRange, "WhileTargetNotInRangeDecorator");
-        ReflectForwards(target, (int)BLBehaviourLibraryPets.ActionType.WhilePlayerNotInRange, "WhilePlayerNotInRangeDecorator");
-        ReflectForwards(target, (int)BLBehaviourLibraryPets.ActionType.WhileTargetInRange, "WhileTargetInRangeDecorator");
-        ReflectForwards(target, (int)BLBehaviourLibraryPets.ActionType.WhileNotCreative, "WhileNotCreativeDecorator");
-        ReflectForwards(target, (int)BLBehaviourLibraryPets.ActionType.WhileTargetIsLoot, "WhileTargetIsLootDecorator");
-        ReflectForwards(target, (int)BLBehaviourLibraryPets.ActionType.WhileTargetIsMob, "WhileTargetIsMobDecorator");
-        ReflectForwards(target, (int)BLBehaviourLibraryPets.ActionType.WhileHealth, "WhileHealthDecorator");
-        ReflectForwards(target, (int)BLBehaviourLibraryPets.ActionType.WhileNotHealth, "WhileNotHealthDecorator");
-        ReflectForwards(target, (int)BLBehaviourLibraryPets.ActionType.WhileAlive, "WhileAliveDecorator");
-        ReflectForwards(target, (int)BLBehaviourLibraryPets.ActionType.WhileHaveSnowballs, "WhileHaveSnowballsDecorator");
+        ReflectForwards(target, (int)BLBehaviourLibraryPets.DecoratorType.Duration, "DurationDecorator");
+        ReflectForwards(target, (int)BLBehaviourLibraryPets.DecoratorType.WhilePlayerInRange, "WhilePlayerInRangeDecorator");
+        ReflectForwards(target, (int)BLBehaviourLibraryPets.DecoratorType.WhileTargetNotInRange, "WhileTargetNotInRangeDecorator");
+        ReflectForwards(target, (int)BLBehaviourLibraryPets.DecoratorType.WhilePlayerNotInRange, "WhilePlayerNotInRangeDecorator");
+        ReflectForwards(target, (int)BLBehaviourLibraryPets.DecoratorType.WhileTargetInRange, "WhileTargetInRangeDecorator");
+        ReflectForwards(target, (int)BLBehaviourLibraryPets.DecoratorType.WhileNotCreative, "WhileNotCreativeDecorator");
+        ReflectForwards(target, (int)BLBehaviourLibraryPets.DecoratorType.WhileTargetIsLoot, "WhileTargetIsLootDecorator");
+        ReflectForwards(target, (int)BLBehaviourLibraryPets.DecoratorType.WhileTargetIsMob, "WhileTargetIsMobDecorator");
+        ReflectForwards(target, (int)BLBehaviourLibraryPets.DecoratorType.WhileHealth, "WhileHealthDecorator");
+        ReflectForwards(target, (int)BLBehaviourLibraryPets.DecoratorType.WhileNotHealth, "WhileNotHealthDecorator");
+        ReflectForwards(target, (int)BLBehaviourLibraryPets.DecoratorType.WhileAlive, "WhileAliveDecorator");
+        ReflectForwards(target, (int)BLBehaviourLibraryPets.DecoratorType.WhileHaveSnowballs, "WhileHaveSnowballsDecorator");
     }
     /// <summary>
     /// Clears, for every id, the init, tick and reset forwards that belong to the given target.
@@ -1381,8 +1381,8 @@ public class BTBehaviourLibraryPetsT81 : Tree
         SetActiveComponent(1);
         // Every other branch sits under this check, so every other branch is skipped once the
         // agent reports the pet as no longer alive.
-        BehaveResult decoratorResult = sender.TickAgent((int)BLBehaviourLibraryPets.ActionType.WhileAlive, init1, sender, string.Empty, 0.0f);
-        sender.LastTickedDecorator = (int) BLBehaviourLibraryPets.ActionType.WhileAlive;
+        BehaveResult decoratorResult = sender.TickAgent((int)BLBehaviourLibraryPets.DecoratorType.WhileAlive, init1, sender, string.Empty, 0.0f);
+        sender.LastTickedDecorator = (int) BLBehaviourLibraryPets.DecoratorType.WhileAlive;
         switch (decoratorResult){
             case BehaveResult.Success:
                 // The decorator receives init = true only on its first evaluation after a reset.
@@ -1426,7 +1426,7 @@ public class BTBehaviourLibraryPetsT81 : Tree
         // is cleared last, so the early return above makes repeated resets cheap no-ops until the
         // component runs again.
         init1 = true;
-        sender.ResetAgent((int)BLBehaviourLibraryPets.ActionType.WhileAlive, sender, string.Empty, 0.0f);
+        sender.ResetAgent((int)BLBehaviourLibraryPets.DecoratorType.WhileAlive, sender, string.Empty, 0.0f);
         Reset2(sender);
         rst1 = false;
     }
@@ -1477,8 +1477,8 @@ public class BTBehaviourLibraryPetsT81 : Tree
         rst3 = true;
         SetActiveComponent(3);
         // 20.0f is the range argument handed to the agent's WhilePlayerInRange handler.
-        BehaveResult decoratorResult = sender.TickAgent((int)BLBehaviourLibraryPets.ActionType.WhilePlayerInRange, init3, sender, string.Empty, 20.0f);
-        sender.LastTickedDecorator = (int) BLBehaviourLibraryPets.ActionType.WhilePlayerInRange;
+        BehaveResult decoratorResult = sender.TickAgent((int)BLBehaviourLibraryPets.DecoratorType.WhilePlayerInRange, init3, sender, string.Empty, 20.0f);
+        sender.LastTickedDecorator = (int) BLBehaviourLibraryPets.DecoratorType.WhilePlayerInRange;
         switch (decoratorResult){
             case BehaveResult.Success:
                 init3 = false;
@@ -1511,7 +1511,7 @@ public class BTBehaviourLibraryPetsT81 : Tree
             return;
         }
         init3 = true;
-        sender.ResetAgent((int)BLBehaviourLibraryPets.ActionType.WhilePlayerInRange, sender, string.Empty, 20.0f);
+        sender.ResetAgent((int)BLBehaviourLibraryPets.DecoratorType.WhilePlayerInRange, sender, string.Empty, 20.0f);
         Reset4(sender);
         rst3 = false;
     }
@@ -1562,8 +1562,8 @@ public class BTBehaviourLibraryPetsT81 : Tree
         SetActiveComponent(5);
         // The same 20.0f range is used for the target check here and in WhileTargetInRange at
         // Tick14, so the two branches are complementary.
-        BehaveResult decoratorResult = sender.TickAgent((int)BLBehaviourLibraryPets.ActionType.WhileTargetNotInRange, init5, sender, string.Empty, 20.0f);
-        sender.LastTickedDecorator = (int) BLBehaviourLibraryPets.ActionType.WhileTargetNotInRange;
+        BehaveResult decoratorResult = sender.TickAgent((int)BLBehaviourLibraryPets.DecoratorType.WhileTargetNotInRange, init5, sender, string.Empty, 20.0f);
+        sender.LastTickedDecorator = (int) BLBehaviourLibraryPets.DecoratorType.WhileTargetNotInRange;
         switch (decoratorResult){
             case BehaveResult.Success:
                 init5 = false;
@@ -1596,7 +1596,7 @@ public class BTBehaviourLibraryPetsT81 : Tree
             return;
         }
         init5 = true;
-        sender.ResetAgent((int)BLBehaviourLibraryPets.ActionType.WhileTargetNotInRange, sender, string.Empty, 20.0f);
+        sender.ResetAgent((int)BLBehaviourLibraryPets.DecoratorType.WhileTargetNotInRange, sender, string.Empty, 20.0f);
         Reset6(sender);
         rst5 = false;
     }
@@ -1647,8 +1647,8 @@ public class BTBehaviourLibraryPetsT81 : Tree
         SetActiveComponent(7);
         // Inner owner range of 6.0f. Below it the pet stops and idles; the matching
         // WhilePlayerNotInRange at Tick12 uses the same 6.0f.
-        BehaveResult decoratorResult = sender.TickAgent((int)BLBehaviourLibraryPets.ActionType.WhilePlayerInRange, init7, sender, string.Empty, 6.0f);
-        sender.LastTickedDecorator = (int) BLBehaviourLibraryPets.ActionType.WhilePlayerInRange;
+        BehaveResult decoratorResult = sender.TickAgent((int)BLBehaviourLibraryPets.DecoratorType.WhilePlayerInRange, init7, sender, string.Empty, 6.0f);
+        sender.LastTickedDecorator = (int) BLBehaviourLibraryPets.DecoratorType.WhilePlayerInRange;
         switch (decoratorResult){
             case BehaveResult.Success:
                 init7 = false;
@@ -1681,7 +1681,7 @@ public class BTBehaviourLibraryPetsT81 : Tree
             return;
         }
         init7 = true;
-        sender.ResetAgent((int)BLBehaviourLibraryPets.ActionType.WhilePlayerInRange, sender, string.Empty, 6.0f);
+        sender.ResetAgent((int)BLBehaviourLibraryPets.DecoratorType.WhilePlayerInRange, sender, string.Empty, 6.0f);
         Reset8(sender);
         rst7 = false;
     }
@@ -1824,8 +1824,8 @@ public class BTBehaviourLibraryPetsT81 : Tree
         rst12 = true;
         SetActiveComponent(12);
         // Owner farther than 6 but within the outer 20 checked at Tick3.
-        BehaveResult decoratorResult = sender.TickAgent((int)BLBehaviourLibraryPets.ActionType.WhilePlayerNotInRange, init12, sender, string.Empty, 6.0f);
-        sender.LastTickedDecorator = (int) BLBehaviourLibraryPets.ActionType.WhilePlayerNotInRange;
+        BehaveResult decoratorResult = sender.TickAgent((int)BLBehaviourLibraryPets.DecoratorType.WhilePlayerNotInRange, init12, sender, string.Empty, 6.0f);
+        sender.LastTickedDecorator = (int) BLBehaviourLibraryPets.DecoratorType.WhilePlayerNotInRange;
         switch (decoratorResult){
             case BehaveResult.Success:
                 init12 = false;
@@ -1858,7 +1858,7 @@ public class BTBehaviourLibraryPetsT81 : Tree
             return;
         }
         init12 = true;
-        sender.ResetAgent((int)BLBehaviourLibraryPets.ActionType.WhilePlayerNotInRange, sender, string.Empty, 6.0f);
+        sender.ResetAgent((int)BLBehaviourLibraryPets.DecoratorType.WhilePlayerNotInRange, sender, string.Empty, 6.0f);
         Reset13(sender);
         rst12 = false;
     }
@@ -1891,8 +1891,8 @@ public class BTBehaviourLibraryPetsT81 : Tree
     private BehaveResult Tick14(Tree sender){
         rst14 = true;
         SetActiveComponent(14);
-        BehaveResult decoratorResult = sender.TickAgent((int)BLBehaviourLibraryPets.ActionType.WhileTargetInRange, init14, sender, string.Empty, 20.0f);
-        sender.LastTickedDecorator = (int) BLBehaviourLibraryPets.ActionType.WhileTargetInRange;
+        BehaveResult decoratorResult = sender.TickAgent((int)BLBehaviourLibraryPets.DecoratorType.WhileTargetInRange, init14, sender, string.Empty, 20.0f);
+        sender.LastTickedDecorator = (int) BLBehaviourLibraryPets.DecoratorType.WhileTargetInRange;
         switch (decoratorResult){
             case BehaveResult.Success:
                 init14 = false;
@@ -1925,7 +1925,7 @@ public class BTBehaviourLibraryPetsT81 : Tree
             return;
         }
         init14 = true;
-        sender.ResetAgent((int)BLBehaviourLibraryPets.ActionType.WhileTargetInRange, sender, string.Empty, 20.0f);
+        sender.ResetAgent((int)BLBehaviourLibraryPets.DecoratorType.WhileTargetInRange, sender, string.Empty, 20.0f);
         Reset15(sender);
         rst14 = false;
     }
@@ -1976,8 +1976,8 @@ public class BTBehaviourLibraryPetsT81 : Tree
         SetActiveComponent(16);
         // While the creative check reports Failure, the whole loot and mob branch is skipped as
         // Success, and the sequence proceeds to Tick33.
-        BehaveResult decoratorResult = sender.TickAgent((int)BLBehaviourLibraryPets.ActionType.WhileNotCreative, init16, sender, string.Empty, 0.0f);
-        sender.LastTickedDecorator = (int) BLBehaviourLibraryPets.ActionType.WhileNotCreative;
+        BehaveResult decoratorResult = sender.TickAgent((int)BLBehaviourLibraryPets.DecoratorType.WhileNotCreative, init16, sender, string.Empty, 0.0f);
+        sender.LastTickedDecorator = (int) BLBehaviourLibraryPets.DecoratorType.WhileNotCreative;
         switch (decoratorResult){
             case BehaveResult.Success:
                 init16 = false;
@@ -2010,7 +2010,7 @@ public class BTBehaviourLibraryPetsT81 : Tree
             return;
         }
         init16 = true;
-        sender.ResetAgent((int)BLBehaviourLibraryPets.ActionType.WhileNotCreative, sender, string.Empty, 0.0f);
+        sender.ResetAgent((int)BLBehaviourLibraryPets.DecoratorType.WhileNotCreative, sender, string.Empty, 0.0f);
         Reset17(sender);
         rst16 = false;
     }
@@ -2059,8 +2059,8 @@ public class BTBehaviourLibraryPetsT81 : Tree
     private BehaveResult Tick18(Tree sender){
         rst18 = true;
         SetActiveComponent(18);
-        BehaveResult decoratorResult = sender.TickAgent((int)BLBehaviourLibraryPets.ActionType.WhileTargetIsLoot, init18, sender, string.Empty, 0.0f);
-        sender.LastTickedDecorator = (int) BLBehaviourLibraryPets.ActionType.WhileTargetIsLoot;
+        BehaveResult decoratorResult = sender.TickAgent((int)BLBehaviourLibraryPets.DecoratorType.WhileTargetIsLoot, init18, sender, string.Empty, 0.0f);
+        sender.LastTickedDecorator = (int) BLBehaviourLibraryPets.DecoratorType.WhileTargetIsLoot;
         switch (decoratorResult){
             case BehaveResult.Success:
                 init18 = false;
@@ -2093,7 +2093,7 @@ public class BTBehaviourLibraryPetsT81 : Tree
             return;
         }
         init18 = true;
-        sender.ResetAgent((int)BLBehaviourLibraryPets.ActionType.WhileTargetIsLoot, sender, string.Empty, 0.0f);
+        sender.ResetAgent((int)BLBehaviourLibraryPets.DecoratorType.WhileTargetIsLoot, sender, string.Empty, 0.0f);
         Reset19(sender);
         rst18 = false;
     }
@@ -2121,8 +2121,8 @@ public class BTBehaviourLibraryPetsT81 : Tree
     private BehaveResult Tick20(Tree sender){
         rst20 = true;
         SetActiveComponent(20);
-        BehaveResult decoratorResult = sender.TickAgent((int)BLBehaviourLibraryPets.ActionType.WhileTargetIsMob, init20, sender, string.Empty, 0.0f);
-        sender.LastTickedDecorator = (int) BLBehaviourLibraryPets.ActionType.WhileTargetIsMob;
+        BehaveResult decoratorResult = sender.TickAgent((int)BLBehaviourLibraryPets.DecoratorType.WhileTargetIsMob, init20, sender, string.Empty, 0.0f);
+        sender.LastTickedDecorator = (int) BLBehaviourLibraryPets.DecoratorType.WhileTargetIsMob;
         switch (decoratorResult){
             case BehaveResult.Success:
                 init20 = false;
@@ -2155,7 +2155,7 @@ public class BTBehaviourLibraryPetsT81 : Tree
             return;
         }
         init20 = true;
-        sender.ResetAgent((int)BLBehaviourLibraryPets.ActionType.WhileTargetIsMob, sender, string.Empty, 0.0f);
+        sender.ResetAgent((int)BLBehaviourLibraryPets.DecoratorType.WhileTargetIsMob, sender, string.Empty, 0.0f);
         Reset21(sender);
         rst20 = false;
     }
@@ -2207,8 +2207,8 @@ public class BTBehaviourLibraryPetsT81 : Tree
         SetActiveComponent(22);
         // 0.1f is passed unchanged to the agent's WhileHealth handler, as the same value is passed
         // to WhileNotHealth at Tick31.
-        BehaveResult decoratorResult = sender.TickAgent((int)BLBehaviourLibraryPets.ActionType.WhileHealth, init22, sender, string.Empty, 0.1f);
-        sender.LastTickedDecorator = (int) BLBehaviourLibraryPets.ActionType.WhileHealth;
+        BehaveResult decoratorResult = sender.TickAgent((int)BLBehaviourLibraryPets.DecoratorType.WhileHealth, init22, sender, string.Empty, 0.1f);
+        sender.LastTickedDecorator = (int) BLBehaviourLibraryPets.DecoratorType.WhileHealth;
         switch (decoratorResult){
             case BehaveResult.Success:
                 init22 = false;
@@ -2241,7 +2241,7 @@ public class BTBehaviourLibraryPetsT81 : Tree
             return;
         }
         init22 = true;
-        sender.ResetAgent((int)BLBehaviourLibraryPets.ActionType.WhileHealth, sender, string.Empty, 0.1f);
+        sender.ResetAgent((int)BLBehaviourLibraryPets.DecoratorType.WhileHealth, sender, string.Empty, 0.1f);
         Reset23(sender);
         rst22 = false;
     }
@@ -2292,8 +2292,8 @@ public class BTBehaviourLibraryPetsT81 : Tree
         SetActiveComponent(24);
         // 6.0f is the inner target range. WhileTargetInRange at Tick29 uses the same value, so the
         // ranged and close branches meet at that distance.
-        BehaveResult decoratorResult = sender.TickAgent((int)BLBehaviourLibraryPets.ActionType.WhileTargetNotInRange, init24, sender, string.Empty, 6.0f);
-        sender.LastTickedDecorator = (int) BLBehaviourLibraryPets.ActionType.WhileTargetNotInRange;
+        BehaveResult decoratorResult = sender.TickAgent((int)BLBehaviourLibraryPets.DecoratorType.WhileTargetNotInRange, init24, sender, string.Empty, 6.0f);
+        sender.LastTickedDecorator = (int) BLBehaviourLibraryPets.DecoratorType.WhileTargetNotInRange;
         switch (decoratorResult){
             case BehaveResult.Success:
                 init24 = false;
@@ -2326,7 +2326,7 @@ public class BTBehaviourLibraryPetsT81 : Tree
             return;
         }
         init24 = true;
-        sender.ResetAgent((int)BLBehaviourLibraryPets.ActionType.WhileTargetNotInRange, sender, string.Empty, 6.0f);
+        sender.ResetAgent((int)BLBehaviourLibraryPets.DecoratorType.WhileTargetNotInRange, sender, string.Empty, 6.0f);
         Reset25(sender);
         rst24 = false;
     }
@@ -2377,8 +2377,8 @@ public class BTBehaviourLibraryPetsT81 : Tree
         SetActiveComponent(26);
         // 15.0f is the argument passed to the agent's WhileHaveSnowballs handler. A Failure skips
         // ref27 as Success and the sequence moves on to ref28.
-        BehaveResult decoratorResult = sender.TickAgent((int)BLBehaviourLibraryPets.ActionType.WhileHaveSnowballs, init26, sender, string.Empty, 15.0f);
-        sender.LastTickedDecorator = (int) BLBehaviourLibraryPets.ActionType.WhileHaveSnowballs;
+        BehaveResult decoratorResult = sender.TickAgent((int)BLBehaviourLibraryPets.DecoratorType.WhileHaveSnowballs, init26, sender, string.Empty, 15.0f);
+        sender.LastTickedDecorator = (int) BLBehaviourLibraryPets.DecoratorType.WhileHaveSnowballs;
         switch (decoratorResult){
             case BehaveResult.Success:
                 init26 = false;
@@ -2411,7 +2411,7 @@ public class BTBehaviourLibraryPetsT81 : Tree
             return;
         }
         init26 = true;
-        sender.ResetAgent((int)BLBehaviourLibraryPets.ActionType.WhileHaveSnowballs, sender, string.Empty, 15.0f);
+        sender.ResetAgent((int)BLBehaviourLibraryPets.DecoratorType.WhileHaveSnowballs, sender, string.Empty, 15.0f);
         Reset27(sender);
         rst26 = false;
     }
@@ -2460,8 +2460,8 @@ public class BTBehaviourLibraryPetsT81 : Tree
     private BehaveResult Tick29(Tree sender){
         rst29 = true;
         SetActiveComponent(29);
-        BehaveResult decoratorResult = sender.TickAgent((int)BLBehaviourLibraryPets.ActionType.WhileTargetInRange, init29, sender, string.Empty, 6.0f);
-        sender.LastTickedDecorator = (int) BLBehaviourLibraryPets.ActionType.WhileTargetInRange;
+        BehaveResult decoratorResult = sender.TickAgent((int)BLBehaviourLibraryPets.DecoratorType.WhileTargetInRange, init29, sender, string.Empty, 6.0f);
+        sender.LastTickedDecorator = (int) BLBehaviourLibraryPets.DecoratorType.WhileTargetInRange;
         switch (decoratorResult){
             case BehaveResult.Success:
                 init29 = false;
@@ -2494,7 +2494,7 @@ public class BTBehaviourLibraryPetsT81 : Tree
             return;
         }
         init29 = true;
-        sender.ResetAgent((int)BLBehaviourLibraryPets.ActionType.WhileTargetInRange, sender, string.Empty, 6.0f);
+        sender.ResetAgent((int)BLBehaviourLibraryPets.DecoratorType.WhileTargetInRange, sender, string.Empty, 6.0f);
         Reset30(sender);
         rst29 = false;
     }
@@ -2524,8 +2524,8 @@ public class BTBehaviourLibraryPetsT81 : Tree
         SetActiveComponent(31);
         // Runs the ref32 subtree while the WhileNotHealth condition holds. The argument matches
         // the 0.1f of the WhileHealth branch above.
-        BehaveResult decoratorResult = sender.TickAgent((int)BLBehaviourLibraryPets.ActionType.WhileNotHealth, init31, sender, string.Empty, 0.1f);
-        sender.LastTickedDecorator = (int) BLBehaviourLibraryPets.ActionType.WhileNotHealth;
+        BehaveResult decoratorResult = sender.TickAgent((int)BLBehaviourLibraryPets.DecoratorType.WhileNotHealth, init31, sender, string.Empty, 0.1f);
+        sender.LastTickedDecorator = (int) BLBehaviourLibraryPets.DecoratorType.WhileNotHealth;
         switch (decoratorResult){
             case BehaveResult.Success:
                 init31 = false;
@@ -2558,7 +2558,7 @@ public class BTBehaviourLibraryPetsT81 : Tree
             return;
         }
         init31 = true;
-        sender.ResetAgent((int)BLBehaviourLibraryPets.ActionType.WhileNotHealth, sender, string.Empty, 0.1f);
+        sender.ResetAgent((int)BLBehaviourLibraryPets.DecoratorType.WhileNotHealth, sender, string.Empty, 0.1f);
         Reset32(sender);
         rst31 = false;
     }
@@ -2627,8 +2627,8 @@ public class BTBehaviourLibraryPetsT81 : Tree
     private BehaveResult Tick34(Tree sender){
         rst34 = true;
         SetActiveComponent(34);
-        BehaveResult decoratorResult = sender.TickAgent((int)BLBehaviourLibraryPets.ActionType.WhileTargetIsLoot, init34, sender, string.Empty, 0.0f);
-        sender.LastTickedDecorator = (int) BLBehaviourLibraryPets.ActionType.WhileTargetIsLoot;
+        BehaveResult decoratorResult = sender.TickAgent((int)BLBehaviourLibraryPets.DecoratorType.WhileTargetIsLoot, init34, sender, string.Empty, 0.0f);
+        sender.LastTickedDecorator = (int) BLBehaviourLibraryPets.DecoratorType.WhileTargetIsLoot;
         switch (decoratorResult){
             case BehaveResult.Success:
                 init34 = false;
@@ -2661,7 +2661,7 @@ public class BTBehaviourLibraryPetsT81 : Tree
             return;
         }
         init34 = true;
-        sender.ResetAgent((int)BLBehaviourLibraryPets.ActionType.WhileTargetIsLoot, sender, string.Empty, 0.0f);
+        sender.ResetAgent((int)BLBehaviourLibraryPets.DecoratorType.WhileTargetIsLoot, sender, string.Empty, 0.0f);
         Reset35(sender);
         rst34 = false;
     }
@@ -2714,8 +2714,8 @@ public class BTBehaviourLibraryPetsT81 : Tree
     private BehaveResult Tick37(Tree sender){
         rst37 = true;
         SetActiveComponent(37);
-        BehaveResult decoratorResult = sender.TickAgent((int)BLBehaviourLibraryPets.ActionType.WhilePlayerNotInRange, init37, sender, string.Empty, 20.0f);
-        sender.LastTickedDecorator = (int) BLBehaviourLibraryPets.ActionType.WhilePlayerNotInRange;
+        BehaveResult decoratorResult = sender.TickAgent((int)BLBehaviourLibraryPets.DecoratorType.WhilePlayerNotInRange, init37, sender, string.Empty, 20.0f);
+        sender.LastTickedDecorator = (int) BLBehaviourLibraryPets.DecoratorType.WhilePlayerNotInRange;
         switch (decoratorResult){
             case BehaveResult.Success:
                 init37 = false;
@@ -2748,7 +2748,7 @@ public class BTBehaviourLibraryPetsT81 : Tree
             return;
         }
         init37 = true;
-        sender.ResetAgent((int)BLBehaviourLibraryPets.ActionType.WhilePlayerNotInRange, sender, string.Empty, 20.0f);
+        sender.ResetAgent((int)BLBehaviourLibraryPets.DecoratorType.WhilePlayerNotInRange, sender, string.Empty, 20.0f);
         Reset38(sender);
         rst37 = false;
     }
@@ -2795,8 +2795,8 @@ public class BTBehaviourLibraryPetsT81 : Tree
         SetActiveComponent(39);
         // The outer limit of 30.0f is checked only once the owner is already out of the 20.0f
         // range tested by Tick37.
-        BehaveResult decoratorResult = sender.TickAgent((int)BLBehaviourLibraryPets.ActionType.WhilePlayerInRange, init39, sender, string.Empty, 30.0f);
-        sender.LastTickedDecorator = (int) BLBehaviourLibraryPets.ActionType.WhilePlayerInRange;
+        BehaveResult decoratorResult = sender.TickAgent((int)BLBehaviourLibraryPets.DecoratorType.WhilePlayerInRange, init39, sender, string.Empty, 30.0f);
+        sender.LastTickedDecorator = (int) BLBehaviourLibraryPets.DecoratorType.WhilePlayerInRange;
         switch (decoratorResult){
             case BehaveResult.Success:
                 init39 = false;
@@ -2829,7 +2829,7 @@ public class BTBehaviourLibraryPetsT81 : Tree
             return;
         }
         init39 = true;
-        sender.ResetAgent((int)BLBehaviourLibraryPets.ActionType.WhilePlayerInRange, sender, string.Empty, 30.0f);
+        sender.ResetAgent((int)BLBehaviourLibraryPets.DecoratorType.WhilePlayerInRange, sender, string.Empty, 30.0f);
         Reset40(sender);
         rst39 = false;
     }
