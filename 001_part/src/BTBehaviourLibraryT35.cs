@@ -443,8 +443,7 @@ public class BTBehaviourLibraryT35 : Tree
 			case 25 :
 			{
 				// The init forward is consulted only on the first tick of a run. If init returns
-				// Running, that is the whole result for this tick and the tick forward is not
-				// called.
+				// Failure, the action fails for this tick and the tick forward is not called.
 				if (init)
 				{
 					// Dispatch order: a registered delegate first, then the concrete
@@ -452,17 +451,17 @@ public class BTBehaviourLibraryT35 : Tree
 					// Tick.
 					if (this.AIFStartAnimation != null)
 					{
-						if (this.AIFStartAnimation(sender) == BehaveResult.Running)
+						if (this.AIFStartAnimation(sender) == BehaveResult.Failure)
 						{
-							result = BehaveResult.Running;
+							result = BehaveResult.Failure;
 							goto Exit;
 						}
 					}
 					else if (sender.ActiveAgent is BABehaviourLibrary_BehaviourImpl)
 					{
-						if (((BABehaviourLibrary_BehaviourImpl)(sender.ActiveAgent)).InitStartAnimationAction(sender) == BehaveResult.Running)
+						if (((BABehaviourLibrary_BehaviourImpl)(sender.ActiveAgent)).InitStartAnimationAction(sender) == BehaveResult.Failure)
 						{
-							result = BehaveResult.Running;
+							result = BehaveResult.Failure;
 							goto Exit;
 						}
 					}
@@ -489,17 +488,17 @@ public class BTBehaviourLibraryT35 : Tree
 				{
 					if (this.AIFStop != null)
 					{
-						if (this.AIFStop(sender) == BehaveResult.Running)
+						if (this.AIFStop(sender) == BehaveResult.Failure)
 						{
-							result = BehaveResult.Running;
+							result = BehaveResult.Failure;
 							goto Exit;
 						}
 					}
 					else if (sender.ActiveAgent is BABehaviourLibrary_BehaviourImpl)
 					{
-						if (((BABehaviourLibrary_BehaviourImpl)(sender.ActiveAgent)).InitStopAction(sender) == BehaveResult.Running)
+						if (((BABehaviourLibrary_BehaviourImpl)(sender.ActiveAgent)).InitStopAction(sender) == BehaveResult.Failure)
 						{
-							result = BehaveResult.Running;
+							result = BehaveResult.Failure;
 							goto Exit;
 						}
 					}
@@ -527,17 +526,17 @@ public class BTBehaviourLibraryT35 : Tree
 				{
 					if (this.AIFWait != null)
 					{
-						if (this.AIFWait(sender) == BehaveResult.Running)
+						if (this.AIFWait(sender) == BehaveResult.Failure)
 						{
-							result = BehaveResult.Running;
+							result = BehaveResult.Failure;
 							goto Exit;
 						}
 					}
 					else if (sender.ActiveAgent is BABehaviourLibrary_BehaviourImpl)
 					{
-						if (((BABehaviourLibrary_BehaviourImpl)(sender.ActiveAgent)).InitWaitAction(sender) == BehaveResult.Running)
+						if (((BABehaviourLibrary_BehaviourImpl)(sender.ActiveAgent)).InitWaitAction(sender) == BehaveResult.Failure)
 						{
-							result = BehaveResult.Running;
+							result = BehaveResult.Failure;
 							goto Exit;
 						}
 					}
@@ -564,17 +563,17 @@ public class BTBehaviourLibraryT35 : Tree
 				{
 					if (this.AIFRandomRotate != null)
 					{
-						if (this.AIFRandomRotate(sender) == BehaveResult.Running)
+						if (this.AIFRandomRotate(sender) == BehaveResult.Failure)
 						{
-							result = BehaveResult.Running;
+							result = BehaveResult.Failure;
 							goto Exit;
 						}
 					}
 					else if (sender.ActiveAgent is BABehaviourLibrary_BehaviourImpl)
 					{
-						if (((BABehaviourLibrary_BehaviourImpl)(sender.ActiveAgent)).InitRandomRotateAction(sender) == BehaveResult.Running)
+						if (((BABehaviourLibrary_BehaviourImpl)(sender.ActiveAgent)).InitRandomRotateAction(sender) == BehaveResult.Failure)
 						{
-							result = BehaveResult.Running;
+							result = BehaveResult.Failure;
 							goto Exit;
 						}
 					}
@@ -601,17 +600,17 @@ public class BTBehaviourLibraryT35 : Tree
 				{
 					if (this.AIFWalkRandomDir != null)
 					{
-						if (this.AIFWalkRandomDir(sender) == BehaveResult.Running)
+						if (this.AIFWalkRandomDir(sender) == BehaveResult.Failure)
 						{
-							result = BehaveResult.Running;
+							result = BehaveResult.Failure;
 							goto Exit;
 						}
 					}
 					else if (sender.ActiveAgent is BABehaviourLibrary_BehaviourImpl)
 					{
-						if (((BABehaviourLibrary_BehaviourImpl)(sender.ActiveAgent)).InitWalkRandomDirAction(sender) == BehaveResult.Running)
+						if (((BABehaviourLibrary_BehaviourImpl)(sender.ActiveAgent)).InitWalkRandomDirAction(sender) == BehaveResult.Failure)
 						{
-							result = BehaveResult.Running;
+							result = BehaveResult.Failure;
 							goto Exit;
 						}
 					}
@@ -638,17 +637,17 @@ public class BTBehaviourLibraryT35 : Tree
 				{
 					if (this.DIFDuration != null)
 					{
-						if (this.DIFDuration(sender) == BehaveResult.Running)
+						if (this.DIFDuration(sender) == BehaveResult.Failure)
 						{
-							result = BehaveResult.Running;
+							result = BehaveResult.Failure;
 							goto Exit;
 						}
 					}
 					else if (sender.ActiveAgent is BABehaviourLibrary_BehaviourImpl)
 					{
-						if (((BABehaviourLibrary_BehaviourImpl)(sender.ActiveAgent)).InitDurationDecorator(sender) == BehaveResult.Running)
+						if (((BABehaviourLibrary_BehaviourImpl)(sender.ActiveAgent)).InitDurationDecorator(sender) == BehaveResult.Failure)
 						{
-							result = BehaveResult.Running;
+							result = BehaveResult.Failure;
 							goto Exit;
 						}
 					}

@@ -366,23 +366,23 @@ public class BTBehaviourLibraryT41 : Behave.Runtime.Tree
 		case 27: // Stop
 			{
 				// A bound init delegate takes precedence over the agent method; if init returns
-				// Running the tick handler is skipped for this call.
+				// Failure the action fails and the tick handler is skipped for this call.
 				if (init == true)
 				{
 					if (AIFStop != null)
 					{
-						if (AIFStop(sender) == BehaveResult.Running)
+						if (AIFStop(sender) == BehaveResult.Failure)
 						{
-							result = BehaveResult.Running; break;
+							result = BehaveResult.Failure; break;
 						}
 					}
 					else
 					{
 						if (sender.ActiveAgent is BABehaviourLibrary_BehaviourImpl)
 						{
-							if (((BABehaviourLibrary_BehaviourImpl)sender.ActiveAgent).InitStopAction(sender) == BehaveResult.Running)
+							if (((BABehaviourLibrary_BehaviourImpl)sender.ActiveAgent).InitStopAction(sender) == BehaveResult.Failure)
 							{
-								result = BehaveResult.Running; break;
+								result = BehaveResult.Failure; break;
 							}
 						}
 					}
@@ -410,18 +410,18 @@ public class BTBehaviourLibraryT41 : Behave.Runtime.Tree
 				{
 					if (AIFWait != null)
 					{
-						if (AIFWait(sender) == BehaveResult.Running)
+						if (AIFWait(sender) == BehaveResult.Failure)
 						{
-							result = BehaveResult.Running; break;
+							result = BehaveResult.Failure; break;
 						}
 					}
 					else
 					{
 						if (sender.ActiveAgent is BABehaviourLibrary_BehaviourImpl)
 						{
-							if (((BABehaviourLibrary_BehaviourImpl)sender.ActiveAgent).InitWaitAction(sender) == BehaveResult.Running)
+							if (((BABehaviourLibrary_BehaviourImpl)sender.ActiveAgent).InitWaitAction(sender) == BehaveResult.Failure)
 							{
-								result = BehaveResult.Running; break;
+								result = BehaveResult.Failure; break;
 							}
 						}
 					}
@@ -447,18 +447,18 @@ public class BTBehaviourLibraryT41 : Behave.Runtime.Tree
 				{
 					if (AIFStartAnimation != null)
 					{
-						if (AIFStartAnimation(sender) == BehaveResult.Running)
+						if (AIFStartAnimation(sender) == BehaveResult.Failure)
 						{
-							result = BehaveResult.Running; break;
+							result = BehaveResult.Failure; break;
 						}
 					}
 					else
 					{
 						if (sender.ActiveAgent is BABehaviourLibrary_BehaviourImpl)
 						{
-							if (((BABehaviourLibrary_BehaviourImpl)sender.ActiveAgent).InitStartAnimationAction(sender) == BehaveResult.Running)
+							if (((BABehaviourLibrary_BehaviourImpl)sender.ActiveAgent).InitStartAnimationAction(sender) == BehaveResult.Failure)
 							{
-								result = BehaveResult.Running; break;
+								result = BehaveResult.Failure; break;
 							}
 						}
 					}
@@ -484,18 +484,18 @@ public class BTBehaviourLibraryT41 : Behave.Runtime.Tree
 				{
 					if (AIFWalkRandomDir != null)
 					{
-						if (AIFWalkRandomDir(sender) == BehaveResult.Running)
+						if (AIFWalkRandomDir(sender) == BehaveResult.Failure)
 						{
-							result = BehaveResult.Running; break;
+							result = BehaveResult.Failure; break;
 						}
 					}
 					else
 					{
 						if (sender.ActiveAgent is BABehaviourLibrary_BehaviourImpl)
 						{
-							if (((BABehaviourLibrary_BehaviourImpl)sender.ActiveAgent).InitWalkRandomDirAction(sender) == BehaveResult.Running)
+							if (((BABehaviourLibrary_BehaviourImpl)sender.ActiveAgent).InitWalkRandomDirAction(sender) == BehaveResult.Failure)
 							{
-								result = BehaveResult.Running; break;
+								result = BehaveResult.Failure; break;
 							}
 						}
 					}
@@ -521,18 +521,18 @@ public class BTBehaviourLibraryT41 : Behave.Runtime.Tree
 				{
 					if (DIFDuration != null)
 					{
-						if (DIFDuration(sender) == BehaveResult.Running)
+						if (DIFDuration(sender) == BehaveResult.Failure)
 						{
-							result = BehaveResult.Running; break;
+							result = BehaveResult.Failure; break;
 						}
 					}
 					else
 					{
 						if (sender.ActiveAgent is BABehaviourLibrary_BehaviourImpl)
 						{
-							if (((BABehaviourLibrary_BehaviourImpl)sender.ActiveAgent).InitDurationDecorator(sender) == BehaveResult.Running)
+							if (((BABehaviourLibrary_BehaviourImpl)sender.ActiveAgent).InitDurationDecorator(sender) == BehaveResult.Failure)
 							{
-								result = BehaveResult.Running; break;
+								result = BehaveResult.Failure; break;
 							}
 						}
 					}

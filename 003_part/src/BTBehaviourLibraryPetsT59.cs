@@ -42,7 +42,7 @@ public class BTBehaviourLibraryPetsT59 : Behave.Runtime.Tree
     private BTBehaviourLibraryPetsT55 ref26 = new BTBehaviourLibraryPetsT55();
     private bool init27 = true, init29 = true;
     private BTBehaviourLibraryPetsT58 ref30 = new BTBehaviourLibraryPetsT58();
-    private BTBehaviourLibraryPetsT82 ref31 = new BTBehaviourLibraryPetsT82();
+    private BTBehaviourLibraryPetsT62 ref31 = new BTBehaviourLibraryPetsT62();
     private BTBehaviourLibraryPetsT56 ref32 = new BTBehaviourLibraryPetsT56();
     private BTBehaviourLibraryPetsT63 ref33 = new BTBehaviourLibraryPetsT63();
     private BTBehaviourLibraryPetsT63 ref34 = new BTBehaviourLibraryPetsT63();
@@ -247,7 +247,7 @@ public class BTBehaviourLibraryPetsT59 : Behave.Runtime.Tree
 
     public override string Name
     {
-        get { return "GALNOREL/GalnorelBehaviour"; }
+        get { return "MATI/MatiBehaviour"; }
     }
 
     public override string ToString()
