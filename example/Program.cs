@@ -82,41 +82,32 @@ public class Library
 		switch (name)
 		{
 		case "BehaviourLibrary":
-			return new Library
-			{
-				TreeType = typeof(BLBehaviourLibrary.TreeType),
-				ActionType = typeof(BLBehaviourLibrary.ActionType),
-				DecoratorType = typeof(BLBehaviourLibrary.DecoratorType),
-				InstantiateTree = (type, agent) => BLBehaviourLibrary.InstantiateTree((BLBehaviourLibrary.TreeType)type, agent),
-				Type = tree => BLBehaviourLibrary.Type(tree),
-				IsAction = BLBehaviourLibrary.IsAction,
-				IsDecorator = BLBehaviourLibrary.IsDecorator,
-			};
+			return Of<BLBehaviourLibrary.TreeType>(typeof(BLBehaviourLibrary.ActionType), typeof(BLBehaviourLibrary.DecoratorType),
+				BLBehaviourLibrary.InstantiateTree, BLBehaviourLibrary.Type, BLBehaviourLibrary.IsAction, BLBehaviourLibrary.IsDecorator);
 		case "NPC":
-			return new Library
-			{
-				TreeType = typeof(BLBehaviourLibraryNPC.TreeType),
-				ActionType = typeof(BLBehaviourLibraryNPC.ActionType),
-				DecoratorType = typeof(BLBehaviourLibraryNPC.DecoratorType),
-				InstantiateTree = (type, agent) => BLBehaviourLibraryNPC.InstantiateTree((BLBehaviourLibraryNPC.TreeType)type, agent),
-				Type = tree => BLBehaviourLibraryNPC.Type(tree),
-				IsAction = BLBehaviourLibraryNPC.IsAction,
-				IsDecorator = BLBehaviourLibraryNPC.IsDecorator,
-			};
+			return Of<BLBehaviourLibraryNPC.TreeType>(typeof(BLBehaviourLibraryNPC.ActionType), typeof(BLBehaviourLibraryNPC.DecoratorType),
+				BLBehaviourLibraryNPC.InstantiateTree, BLBehaviourLibraryNPC.Type, BLBehaviourLibraryNPC.IsAction, BLBehaviourLibraryNPC.IsDecorator);
 		case "Pets":
-			return new Library
-			{
-				TreeType = typeof(BLBehaviourLibraryPets.TreeType),
-				ActionType = typeof(BLBehaviourLibraryPets.ActionType),
-				DecoratorType = typeof(BLBehaviourLibraryPets.DecoratorType),
-				InstantiateTree = (type, agent) => BLBehaviourLibraryPets.InstantiateTree((BLBehaviourLibraryPets.TreeType)type, agent),
-				Type = tree => BLBehaviourLibraryPets.Type(tree),
-				IsAction = BLBehaviourLibraryPets.IsAction,
-				IsDecorator = BLBehaviourLibraryPets.IsDecorator,
-			};
+			return Of<BLBehaviourLibraryPets.TreeType>(typeof(BLBehaviourLibraryPets.ActionType), typeof(BLBehaviourLibraryPets.DecoratorType),
+				BLBehaviourLibraryPets.InstantiateTree, BLBehaviourLibraryPets.Type, BLBehaviourLibraryPets.IsAction, BLBehaviourLibraryPets.IsDecorator);
 		default:
 			return null;
 		}
+	}
+
+	private static Library Of<T>(System.Type actionType, System.Type decoratorType, Func<T, IAgent, Tree> instantiateTree,
+		Func<Tree, T> type, Func<int, bool> isAction, Func<int, bool> isDecorator) where T : struct, Enum
+	{
+		return new Library
+		{
+			TreeType = typeof(T),
+			ActionType = actionType,
+			DecoratorType = decoratorType,
+			InstantiateTree = (treeType, agent) => instantiateTree((T)treeType, agent),
+			Type = tree => type(tree),
+			IsAction = isAction,
+			IsDecorator = isDecorator,
+		};
 	}
 }
 
