@@ -98,11 +98,6 @@ public abstract class BTStandInTree : Tree
 		get { return lastTickTime; }
 	}
 
-	public override string ToString()
-	{
-		return Name;
-	}
-
 	public override int ActiveComponent
 	{
 		get { return -1; }
