@@ -1652,13 +1652,10 @@ public class BTBehaviourLibraryT31 : Tree
 				Reset0(sender);
 				return BehaveResult.Success;
 			}
-			// Only when the first child (index 0) has just succeeded does the root re-enter itself
-			// in the same tick, so ref14 starts immediately instead of waiting one frame. After
-			// the second child the idx0>=2 check has already returned.
+			// idx0-1 is 0 here, because idx0 of 2 has already returned above, so the root does not
+			// re-enter itself: ref14 starts on the next tick.
 			if (idx0-1==1)
 			{
-				// The recursion is bounded: idx0 is now 1, so this call ticks Tick14 and can
-				// recurse no further, because idx0 reaches 2 and returns on success.
 				return Tick0(sender);
 			}
 			return BehaveResult.Running;

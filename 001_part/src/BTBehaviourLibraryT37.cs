@@ -1323,9 +1323,9 @@ public class BTBehaviourLibraryT37 : Tree
                 Reset0(sender);
                 return BehaveResult.Success;
             }
-            // When the first step (the WhileAlive branch) succeeds, this recurses so the closing
-            // subtree starts in the same tick rather than the next one. The inner sequences
-            // (Tick2, Tick4, Tick8) do not recurse. They return Running after a child succeeds, so
+            // When the first step (the WhileAlive branch) succeeds, idx0 - 1 is 0, so this does not
+            // recurse and the closing subtree starts on the next tick. The inner sequences (Tick2,
+            // Tick4, Tick8) do not recurse either. They return Running after a child succeeds, so
             // their next child starts only on the following tick.
             if(idx0 - 1 == 1)
             {

@@ -1335,7 +1335,7 @@ public class BTBehaviourLibraryPetsT59 : Behave.Runtime.Tree
     private bool rst0 = false;
     /// <summary>
     /// Root sequence with two steps: the WhileAlive branch (Tick1), then the ref32 sub-tree. When
-    /// the alive check fails, Tick1 returns Success, so ref32 is reached within the same tick. The
+    /// the alive check fails, Tick1 returns Success, and ref32 is reached on the next tick. The
     /// whole tree then succeeds once ref32 succeeds, and idx0 goes back to 0.
     /// </summary>
     private Behave.Runtime.BehaveResult Tick0(Behave.Runtime.Tree sender)
@@ -1366,8 +1366,8 @@ public class BTBehaviourLibraryPetsT59 : Behave.Runtime.Tree
                 Reset0(sender);
                 return Behave.Runtime.BehaveResult.Success;
             }
-            // Only the step into ref32 is ticked straight away. Every other advance waits for the
-            // next tick by returning Running.
+            // idx0 - 1 can only be 0 here, because idx0 = 2 has already returned above, so the step
+            // into ref32 waits for the next tick: the tree returns Running.
             switch(idx0 - 1)
             {
             case 1:
