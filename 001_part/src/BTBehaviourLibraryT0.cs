@@ -97,7 +97,7 @@ public class BTBehaviourLibraryT0 : Tree
 	}
 
 	internal BTBehaviourLibraryT0(BABehaviourLibrary_BehaviourImpl agent)
-			: this((IAgent)agent, false)
+			: this(agent, false)
 	{
 	}
 

@@ -31,13 +31,13 @@ public class BTBehaviourLibraryT14 : Tree
 		Init(agent);
 		if(reflectAgent)
 		{
-			ReflectForwards((object)agent);
+			ReflectForwards(agent);
 		}
 	}
 	internal BTBehaviourLibraryT14(IAgent agent) : this(agent, true)
 	{
 	}
-	internal BTBehaviourLibraryT14(BABehaviourLibrary_BehaviourImpl agent) : this((IAgent)agent, false)
+	internal BTBehaviourLibraryT14(BABehaviourLibrary_BehaviourImpl agent) : this(agent, false)
 	{
 	}
 	internal BTBehaviourLibraryT14()
@@ -737,7 +737,7 @@ public class BTBehaviourLibraryT14 : Tree
 			{
 				if(ARFStop != null)
 				{
-					ARFStop((Tree)sender);
+					ARFStop(sender);
 					activeID = -1;
 					return;
 				}
@@ -751,7 +751,7 @@ public class BTBehaviourLibraryT14 : Tree
 			{
 				if(ARFWait != null)
 				{
-					ARFWait((Tree)sender);
+					ARFWait(sender);
 					activeID = -1;
 					return;
 				}
@@ -765,7 +765,7 @@ public class BTBehaviourLibraryT14 : Tree
 			{
 				if(ARFStartAnimation != null)
 				{
-					ARFStartAnimation((Tree)sender);
+					ARFStartAnimation(sender);
 					activeID = -1;
 					return;
 				}
@@ -779,7 +779,7 @@ public class BTBehaviourLibraryT14 : Tree
 			{
 				if(ARFWalkRandomDir != null)
 				{
-					ARFWalkRandomDir((Tree)sender);
+					ARFWalkRandomDir(sender);
 					activeID = -1;
 					return;
 				}
@@ -793,7 +793,7 @@ public class BTBehaviourLibraryT14 : Tree
 			{
 				if(ARFSeekTarget != null)
 				{
-					ARFSeekTarget((Tree)sender);
+					ARFSeekTarget(sender);
 					activeID = -1;
 					return;
 				}
@@ -807,7 +807,7 @@ public class BTBehaviourLibraryT14 : Tree
 			{
 				if(DRFDuration != null)
 				{
-					DRFDuration((Tree)sender);
+					DRFDuration(sender);
 					activeID = -1;
 					return;
 				}
@@ -821,7 +821,7 @@ public class BTBehaviourLibraryT14 : Tree
 			{
 				if(DRFWhileHealth != null)
 				{
-					DRFWhileHealth((Tree)sender);
+					DRFWhileHealth(sender);
 					activeID = -1;
 					return;
 				}
@@ -835,7 +835,7 @@ public class BTBehaviourLibraryT14 : Tree
 			{
 				if(DRFWhileNotHealth != null)
 				{
-					DRFWhileNotHealth((Tree)sender);
+					DRFWhileNotHealth(sender);
 					activeID = -1;
 					return;
 				}
@@ -853,7 +853,7 @@ public class BTBehaviourLibraryT14 : Tree
 					{
 						if(ARFAttack != null)
 						{
-							ARFAttack((Tree)sender);
+							ARFAttack(sender);
 							activeID = -1;
 							return;
 						}
@@ -867,7 +867,7 @@ public class BTBehaviourLibraryT14 : Tree
 					{
 						if(ARFEvadeTarget != null)
 						{
-							ARFEvadeTarget((Tree)sender);
+							ARFEvadeTarget(sender);
 							activeID = -1;
 							return;
 						}
@@ -881,7 +881,7 @@ public class BTBehaviourLibraryT14 : Tree
 					{
 						if(DRFWhileTargetNotInRange != null)
 						{
-							DRFWhileTargetNotInRange((Tree)sender);
+							DRFWhileTargetNotInRange(sender);
 							activeID = -1;
 							return;
 						}
@@ -895,7 +895,7 @@ public class BTBehaviourLibraryT14 : Tree
 					{
 						if(DRFWhileTargetInRange != null)
 						{
-							DRFWhileTargetInRange((Tree)sender);
+							DRFWhileTargetInRange(sender);
 							activeID = -1;
 							return;
 						}
@@ -1152,18 +1152,18 @@ public class BTBehaviourLibraryT14 : Tree
 	{
 		if(target != null)
 		{
-			ReflectForwards((object)target, 27, "StopAction");
-			ReflectForwards((object)target, 31, "WaitAction");
-			ReflectForwards((object)target, 25, "StartAnimationAction");
-			ReflectForwards((object)target, 32, "WalkRandomDirAction");
-			ReflectForwards((object)target, 22, "SeekTargetAction");
-			ReflectForwards((object)target, 3, "AttackAction");
-			ReflectForwards((object)target, 11, "EvadeTargetAction");
-			ReflectForwards((object)target, 34, "DurationDecorator");
-			ReflectForwards((object)target, 55, "WhileTargetNotInRangeDecorator");
-			ReflectForwards((object)target, 50, "WhileTargetInRangeDecorator");
-			ReflectForwards((object)target, 43, "WhileHealthDecorator");
-			ReflectForwards((object)target, 46, "WhileNotHealthDecorator");
+			ReflectForwards(target, 27, "StopAction");
+			ReflectForwards(target, 31, "WaitAction");
+			ReflectForwards(target, 25, "StartAnimationAction");
+			ReflectForwards(target, 32, "WalkRandomDirAction");
+			ReflectForwards(target, 22, "SeekTargetAction");
+			ReflectForwards(target, 3, "AttackAction");
+			ReflectForwards(target, 11, "EvadeTargetAction");
+			ReflectForwards(target, 34, "DurationDecorator");
+			ReflectForwards(target, 55, "WhileTargetNotInRangeDecorator");
+			ReflectForwards(target, 50, "WhileTargetInRangeDecorator");
+			ReflectForwards(target, 43, "WhileHealthDecorator");
+			ReflectForwards(target, 46, "WhileNotHealthDecorator");
 		}
 	}
 	public override void ResetForwards(object target)
@@ -1363,7 +1363,7 @@ public class BTBehaviourLibraryT14 : Tree
 	{
 		rst2 = true;
 		SetActiveComponent(2);
-		BehaveResult result = ref2.Tick(sender.ActiveAgent, sender, (object)sender.ActiveData);
+		BehaveResult result = ref2.Tick(sender.ActiveAgent, sender, sender.ActiveData);
 		switch(result)
 		{
 			case BehaveResult.Success:
@@ -1385,7 +1385,7 @@ public class BTBehaviourLibraryT14 : Tree
 	private void Reset2(Tree sender)
 	{
 		if(!rst2){return;}
-		ref2.Reset(sender.ActiveAgent, sender, (object)sender.ActiveData);
+		ref2.Reset(sender.ActiveAgent, sender, sender.ActiveData);
 		rst2 = false;
 	}
 	private BehaveResult Tick3(Tree sender)
@@ -1574,7 +1574,7 @@ public class BTBehaviourLibraryT14 : Tree
 	{
 		rst6 = true;
 		SetActiveComponent(6);
-		BehaveResult result = ref6.Tick(sender.ActiveAgent, sender, (object)sender.ActiveData);
+		BehaveResult result = ref6.Tick(sender.ActiveAgent, sender, sender.ActiveData);
 		switch(result)
 		{
 			case BehaveResult.Success:
@@ -1596,7 +1596,7 @@ public class BTBehaviourLibraryT14 : Tree
 	private void Reset6(Tree sender)
 	{
 		if(!rst6){return;}
-		ref6.Reset(sender.ActiveAgent, sender, (object)sender.ActiveData);
+		ref6.Reset(sender.ActiveAgent, sender, sender.ActiveData);
 		rst6 = false;
 	}
 	private BehaveResult Tick7(Tree sender)
@@ -1667,7 +1667,7 @@ public class BTBehaviourLibraryT14 : Tree
 	{
 		rst8 = true;
 		SetActiveComponent(8);
-		BehaveResult result = ref8.Tick(sender.ActiveAgent, sender, (object)sender.ActiveData);
+		BehaveResult result = ref8.Tick(sender.ActiveAgent, sender, sender.ActiveData);
 		switch(result)
 		{
 			case BehaveResult.Success:
@@ -1689,7 +1689,7 @@ public class BTBehaviourLibraryT14 : Tree
 	private void Reset8(Tree sender)
 	{
 		if(!rst8){return;}
-		ref8.Reset(sender.ActiveAgent, sender, (object)sender.ActiveData);
+		ref8.Reset(sender.ActiveAgent, sender, sender.ActiveData);
 		rst8 = false;
 	}
 	int idx0 = 0;

@@ -25,7 +25,7 @@ public class BTBehaviourLibraryT19: Tree
     /// The typed agent skips reflection because TickAgent and ResetAgent already call its methods
     /// directly when no delegate is bound.
     /// </summary>
-    internal BTBehaviourLibraryT19(BABehaviourLibrary_BehaviourImpl agent) : this((IAgent)agent, false){}
+    internal BTBehaviourLibraryT19(BABehaviourLibrary_BehaviourImpl agent) : this(agent, false){}
 
     /// <summary>
     /// This constructor leaves the tree without an agent and without forward delegates.

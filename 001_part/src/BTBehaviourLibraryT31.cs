@@ -133,7 +133,7 @@ public class BTBehaviourLibraryT31 : Tree
 	/// A BABehaviourLibrary_BehaviourImpl agent skips reflection, because TickAgent and ResetAgent
 	/// call its typed Init/Tick/Reset methods directly.
 	/// </summary>
-	internal BTBehaviourLibraryT31(BABehaviourLibrary_BehaviourImpl agent) : this((IAgent)agent, false)
+	internal BTBehaviourLibraryT31(BABehaviourLibrary_BehaviourImpl agent) : this(agent, false)
 	{
 	}
 	

@@ -61,7 +61,7 @@ public class BTBehaviourLibraryT32 : Tree
 	this(agent, true) { }
 
 	internal BTBehaviourLibraryT32(BABehaviourLibrary_BehaviourImpl agent) :
-	this((IAgent)agent, false) { }
+	this(agent, false) { }
 
 	internal BTBehaviourLibraryT32() :
 	base()

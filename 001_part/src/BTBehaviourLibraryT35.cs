@@ -416,8 +416,8 @@ public class BTBehaviourLibraryT35 : Tree
 		this.activeAgent	= null;
 		// lastTickedAction, lastTickedDecorator and activeContext return to Unknown only on a real
 		// reset, never on a deferred one.
-		this.lastTickedAction	= ((BLBehaviourLibrary.ActionType)BLBehaviourLibrary.ActionType.Unknown);
-		this.lastTickedDecorator = ((BLBehaviourLibrary.DecoratorType)BLBehaviourLibrary.DecoratorType.Unknown);
+		this.lastTickedAction	= BLBehaviourLibrary.ActionType.Unknown;
+		this.lastTickedDecorator = BLBehaviourLibrary.DecoratorType.Unknown;
 		this.activeContext = BLBehaviourLibrary.ContextType.Unknown; 
 	}
 	

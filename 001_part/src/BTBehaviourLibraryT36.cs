@@ -217,7 +217,7 @@ public class BTBehaviourLibraryT36 : Tree
     this.Init(agent);
     if (!reflectAgent)
       return;
-    this.ReflectForwards((object) agent);
+    this.ReflectForwards(agent);
   }
 
   internal BTBehaviourLibraryT36(IAgent agent)
@@ -226,7 +226,7 @@ public class BTBehaviourLibraryT36 : Tree
   }
 
   internal BTBehaviourLibraryT36(BABehaviourLibrary_BehaviourImpl agent)
-    : this((IAgent) agent, false)
+    : this(agent, false)
   {
   }
 
@@ -384,7 +384,7 @@ public class BTBehaviourLibraryT36 : Tree
 
   public override bool DebugAvailable => false;
 
-  public override byte[] AssetData => (byte[]) null;
+  public override byte[] AssetData => null;
 
   public override bool Plugged
   {
@@ -401,7 +401,7 @@ public class BTBehaviourLibraryT36 : Tree
   private void SetActiveComponent(int id)
   {
     this.activeComponent = id;
-    this.activeReferenceTree = (Tree) null;
+    this.activeReferenceTree = null;
   }
 
   /// <summary>
@@ -417,8 +417,8 @@ public class BTBehaviourLibraryT36 : Tree
     this.activeData = data;
     this.lastTickTime = Resources.Time;
     BehaveResult behaveResult = this.Tick0(sender);
-    this.activeData = (object) null;
-    this.activeAgent = (IAgent) null;
+    this.activeData = null;
+    this.activeAgent = null;
     this.tickActive = false;
     if (this.resetRequest)
       this.Reset(agent, sender, data);
@@ -442,8 +442,8 @@ public class BTBehaviourLibraryT36 : Tree
       this.activeAgent = agent;
       this.activeData = data;
       this.Reset0(sender);
-      this.activeData = (object) null;
-      this.activeAgent = (IAgent) null;
+      this.activeData = null;
+      this.activeAgent = null;
       // The last-ticked and context values go back to Unknown only on a real reset, never at the
       // end of a normal tick.
       this.lastTickedAction = BLBehaviourLibrary.ActionType.Unknown;
@@ -1380,7 +1380,7 @@ public class BTBehaviourLibraryT36 : Tree
       // Any id not dispatched above is a tree error. Failure is returned so that the enclosing
       // node resets instead of waiting on a node that can never finish.
       default:
-        Resources.LogError("Tree evaluation error: Invalid ID: " + (object) id);
+        Resources.LogError("Tree evaluation error: Invalid ID: " + id);
         behaveResult = BehaveResult.Failure;
         break;
     }

@@ -121,7 +121,7 @@ public class BTBehaviourLibraryT37 : Tree
     /// A BABehaviourLibrary_BehaviourImpl agent is not reflected. Its typed methods are reached
     /// directly through the fallback branches in TickAgent and ResetAgent.
     /// </summary>
-    internal BTBehaviourLibraryT37(BABehaviourLibrary_BehaviourImpl agent) : this((IAgent)agent, false) { }
+    internal BTBehaviourLibraryT37(BABehaviourLibrary_BehaviourImpl agent) : this(agent, false) { }
     /// <summary>
     /// This constructor creates a tree with no agent. The parent tree uses it for nested references
     /// and ticks it with the parent's agent.

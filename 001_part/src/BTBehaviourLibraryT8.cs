@@ -1178,7 +1178,7 @@ public class BTBehaviourLibraryT8 : Behave.Runtime.Tree
 	{
 		rst2 = true;
 		SetActiveComponent (2);
-		Behave.Runtime.BehaveResult resultTick = ref2.Tick(sender.ActiveAgent, sender, (object)sender.ActiveData);
+		Behave.Runtime.BehaveResult resultTick = ref2.Tick(sender.ActiveAgent, sender, sender.ActiveData);
 		switch (resultTick) {
 		case Behave.Runtime.BehaveResult.Success:
 			Reset2(sender);
@@ -1194,7 +1194,7 @@ public class BTBehaviourLibraryT8 : Behave.Runtime.Tree
 		if (!rst2) {
 			return;
 		}
-		ref2.Reset(sender.ActiveAgent, sender, (object)sender.ActiveData);
+		ref2.Reset(sender.ActiveAgent, sender, sender.ActiveData);
 		rst2 = false;
 	}
 	/// <summary>
@@ -1350,7 +1350,7 @@ public class BTBehaviourLibraryT8 : Behave.Runtime.Tree
 	{
 		rst6 = true;
 		SetActiveComponent (6);
-		Behave.Runtime.BehaveResult resultTick = ref6.Tick(sender.ActiveAgent, sender, (object)sender.ActiveData);
+		Behave.Runtime.BehaveResult resultTick = ref6.Tick(sender.ActiveAgent, sender, sender.ActiveData);
 		switch (resultTick) {
 		case Behave.Runtime.BehaveResult.Success:
 			Reset6(sender);
@@ -1366,7 +1366,7 @@ public class BTBehaviourLibraryT8 : Behave.Runtime.Tree
 		if (!rst6) {
 			return;
 		}
-		ref6.Reset(sender.ActiveAgent, sender, (object)sender.ActiveData);
+		ref6.Reset(sender.ActiveAgent, sender, sender.ActiveData);
 		rst6 = false;
 	}
 	/// <summary>
@@ -1422,7 +1422,7 @@ public class BTBehaviourLibraryT8 : Behave.Runtime.Tree
 	{
 		rst8 = true;
 		SetActiveComponent (8);
-		Behave.Runtime.BehaveResult resultTick = ref8.Tick(sender.ActiveAgent, sender, (object)sender.ActiveData);
+		Behave.Runtime.BehaveResult resultTick = ref8.Tick(sender.ActiveAgent, sender, sender.ActiveData);
 		switch (resultTick) {
 		case Behave.Runtime.BehaveResult.Success:
 			Reset8(sender);
@@ -1438,7 +1438,7 @@ public class BTBehaviourLibraryT8 : Behave.Runtime.Tree
 		if (!rst8) {
 			return;
 		}
-		ref8.Reset(sender.ActiveAgent, sender, (object)sender.ActiveData);
+		ref8.Reset(sender.ActiveAgent, sender, sender.ActiveData);
 		rst8 = false;
 	}
 }

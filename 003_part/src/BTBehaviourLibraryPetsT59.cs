@@ -146,7 +146,7 @@ public class BTBehaviourLibraryPetsT59 : Behave.Runtime.Tree
 
         base.Init(agent);
         if(reflectAgent)
-            ReflectForwards(agent as object);
+            ReflectForwards(agent);
     }
     
     internal BTBehaviourLibraryPetsT59(Behave.Runtime.IAgent agent)

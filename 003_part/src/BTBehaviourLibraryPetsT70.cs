@@ -1139,7 +1139,7 @@ public class BTBehaviourLibraryPetsT70:Behave.Runtime.Tree {
     SetActiveComponent( 13 );
     // The subtree is ticked with this tree's current agent and data, read from sender. It reports
     // Running back up unless it finishes.
-    Behave.Runtime.BehaveResult result = ref13.Tick( sender.ActiveAgent, sender, (System.Object)(sender.ActiveData));
+    Behave.Runtime.BehaveResult result = ref13.Tick( sender.ActiveAgent, sender, sender.ActiveData);
     switch (result) {
       case BehaveResult.Success: { Reset13(sender); return BehaveResult.Success; }
       case BehaveResult.Failure: { Reset13(sender); return BehaveResult.Failure; }
@@ -1150,7 +1150,7 @@ public class BTBehaviourLibraryPetsT70:Behave.Runtime.Tree {
     if (!rst13) return;
     // The reset passes the agent and data read from sender. If sender is idle, these read as null.
     // The effect on the subtree depends on that tree.
-    ref13.Reset( sender.ActiveAgent, sender, (System.Object)(sender.ActiveData));
+    ref13.Reset( sender.ActiveAgent, sender, sender.ActiveData);
     rst13 = false;
   }
   private bool rst13 = false;
@@ -1281,7 +1281,7 @@ public class BTBehaviourLibraryPetsT70:Behave.Runtime.Tree {
   private Behave.Runtime.BehaveResult Tick19( Behave.Runtime.Tree sender ) {
     rst19=true;
     SetActiveComponent( 19 );
-    Behave.Runtime.BehaveResult result = ref19.Tick( sender.ActiveAgent, sender, (System.Object)(sender.ActiveData));
+    Behave.Runtime.BehaveResult result = ref19.Tick( sender.ActiveAgent, sender, sender.ActiveData);
     switch (result) {
       case BehaveResult.Success: { Reset19(sender); return BehaveResult.Success; }
       case BehaveResult.Failure: { Reset19(sender); return BehaveResult.Failure; }
@@ -1290,7 +1290,7 @@ public class BTBehaviourLibraryPetsT70:Behave.Runtime.Tree {
   }
   private void Reset19( Behave.Runtime.Tree sender ) {
     if (!rst19) return;
-    ref19.Reset( sender.ActiveAgent, sender, (System.Object)(sender.ActiveData));
+    ref19.Reset( sender.ActiveAgent, sender, sender.ActiveData);
     rst19 = false;
   }
   private bool rst19 = false;
@@ -1390,7 +1390,7 @@ public class BTBehaviourLibraryPetsT70:Behave.Runtime.Tree {
   private Behave.Runtime.BehaveResult Tick24( Behave.Runtime.Tree sender ) {
     rst24=true;
     SetActiveComponent( 24 );
-    Behave.Runtime.BehaveResult result = ref24.Tick( sender.ActiveAgent, sender, (System.Object)(sender.ActiveData));
+    Behave.Runtime.BehaveResult result = ref24.Tick( sender.ActiveAgent, sender, sender.ActiveData);
     switch (result) {
       case BehaveResult.Success: { Reset24(sender); return BehaveResult.Success; }
       case BehaveResult.Failure: { Reset24(sender); return BehaveResult.Failure; }
@@ -1399,7 +1399,7 @@ public class BTBehaviourLibraryPetsT70:Behave.Runtime.Tree {
   }
   private void Reset24( Behave.Runtime.Tree sender ) {
     if (!rst24) return;
-    ref24.Reset( sender.ActiveAgent, sender, (System.Object)(sender.ActiveData));
+    ref24.Reset( sender.ActiveAgent, sender, sender.ActiveData);
     rst24 = false;
   }
   private bool rst24 = false;
@@ -1456,7 +1456,7 @@ public class BTBehaviourLibraryPetsT70:Behave.Runtime.Tree {
   private Behave.Runtime.BehaveResult Tick27( Behave.Runtime.Tree sender ) {
     rst27=true;
     SetActiveComponent( 27 );
-    Behave.Runtime.BehaveResult result = ref27.Tick( sender.ActiveAgent, sender, (System.Object)(sender.ActiveData));
+    Behave.Runtime.BehaveResult result = ref27.Tick( sender.ActiveAgent, sender, sender.ActiveData);
     switch (result) {
       case BehaveResult.Success: { Reset27(sender); return BehaveResult.Success; }
       case BehaveResult.Failure: { Reset27(sender); return BehaveResult.Failure; }
@@ -1465,7 +1465,7 @@ public class BTBehaviourLibraryPetsT70:Behave.Runtime.Tree {
   }
   private void Reset27( Behave.Runtime.Tree sender ) {
     if (!rst27) return;
-    ref27.Reset( sender.ActiveAgent, sender, (System.Object)(sender.ActiveData));
+    ref27.Reset( sender.ActiveAgent, sender, sender.ActiveData);
     rst27 = false;
   }
   private bool rst27 = false;
@@ -1473,7 +1473,7 @@ public class BTBehaviourLibraryPetsT70:Behave.Runtime.Tree {
   private Behave.Runtime.BehaveResult Tick28( Behave.Runtime.Tree sender ) {
     rst28=true;
     SetActiveComponent( 28 );
-    Behave.Runtime.BehaveResult result = ref28.Tick( sender.ActiveAgent, sender, (System.Object)(sender.ActiveData));
+    Behave.Runtime.BehaveResult result = ref28.Tick( sender.ActiveAgent, sender, sender.ActiveData);
     switch (result) {
       case BehaveResult.Success: { Reset28(sender); return BehaveResult.Success; }
       case BehaveResult.Failure: { Reset28(sender); return BehaveResult.Failure; }
@@ -1482,7 +1482,7 @@ public class BTBehaviourLibraryPetsT70:Behave.Runtime.Tree {
   }
   private void Reset28( Behave.Runtime.Tree sender ) {
     if (!rst28) return;
-    ref28.Reset( sender.ActiveAgent, sender, (System.Object)(sender.ActiveData));
+    ref28.Reset( sender.ActiveAgent, sender, sender.ActiveData);
     rst28 = false;
   }
   private bool rst28 = false;
@@ -1563,7 +1563,7 @@ public class BTBehaviourLibraryPetsT70:Behave.Runtime.Tree {
   private Behave.Runtime.BehaveResult Tick32( Behave.Runtime.Tree sender ) {
     rst32=true;
     SetActiveComponent( 32 );
-    Behave.Runtime.BehaveResult result = ref32.Tick( sender.ActiveAgent, sender, (System.Object)(sender.ActiveData));
+    Behave.Runtime.BehaveResult result = ref32.Tick( sender.ActiveAgent, sender, sender.ActiveData);
     switch (result) {
       case BehaveResult.Success: { Reset32(sender); return BehaveResult.Success; }
       case BehaveResult.Failure: { Reset32(sender); return BehaveResult.Failure; }
@@ -1572,7 +1572,7 @@ public class BTBehaviourLibraryPetsT70:Behave.Runtime.Tree {
   }
   private void Reset32( Behave.Runtime.Tree sender ) {
     if (!rst32) return;
-    ref32.Reset( sender.ActiveAgent, sender, (System.Object)(sender.ActiveData));
+    ref32.Reset( sender.ActiveAgent, sender, sender.ActiveData);
     rst32 = false;
   }
   private bool rst32 = false;
@@ -1580,7 +1580,7 @@ public class BTBehaviourLibraryPetsT70:Behave.Runtime.Tree {
   private Behave.Runtime.BehaveResult Tick33( Behave.Runtime.Tree sender ) {
     rst33=true;
     SetActiveComponent( 33 );
-    Behave.Runtime.BehaveResult result = ref33.Tick( sender.ActiveAgent, sender, (System.Object)(sender.ActiveData));
+    Behave.Runtime.BehaveResult result = ref33.Tick( sender.ActiveAgent, sender, sender.ActiveData);
     switch (result) {
       case BehaveResult.Success: { Reset33(sender); return BehaveResult.Success; }
       case BehaveResult.Failure: { Reset33(sender); return BehaveResult.Failure; }
@@ -1589,7 +1589,7 @@ public class BTBehaviourLibraryPetsT70:Behave.Runtime.Tree {
   }
   private void Reset33( Behave.Runtime.Tree sender ) {
     if (!rst33) return;
-    ref33.Reset( sender.ActiveAgent, sender, (System.Object)(sender.ActiveData));
+    ref33.Reset( sender.ActiveAgent, sender, sender.ActiveData);
     rst33 = false;
   }
   private bool rst33 = false;
@@ -1600,7 +1600,7 @@ public class BTBehaviourLibraryPetsT70:Behave.Runtime.Tree {
   private Behave.Runtime.BehaveResult Tick34( Behave.Runtime.Tree sender ) {
     rst34=true;
     SetActiveComponent( 34 );
-    Behave.Runtime.BehaveResult result = ref34.Tick( sender.ActiveAgent, sender, (System.Object)(sender.ActiveData));
+    Behave.Runtime.BehaveResult result = ref34.Tick( sender.ActiveAgent, sender, sender.ActiveData);
     switch (result) {
       case BehaveResult.Success: { Reset34(sender); return BehaveResult.Success; }
       case BehaveResult.Failure: { Reset34(sender); return BehaveResult.Failure; }
@@ -1609,7 +1609,7 @@ public class BTBehaviourLibraryPetsT70:Behave.Runtime.Tree {
   }
   private void Reset34( Behave.Runtime.Tree sender ) {
     if (!rst34) return;
-    ref34.Reset( sender.ActiveAgent, sender, (System.Object)(sender.ActiveData));
+    ref34.Reset( sender.ActiveAgent, sender, sender.ActiveData);
     rst34 = false;
   }
   private bool rst34 = false;
@@ -1697,7 +1697,7 @@ public class BTBehaviourLibraryPetsT70:Behave.Runtime.Tree {
   private Behave.Runtime.BehaveResult Tick38( Behave.Runtime.Tree sender ) {
     rst38=true;
     SetActiveComponent( 38 );
-    Behave.Runtime.BehaveResult result = ref38.Tick( sender.ActiveAgent, sender, (System.Object)(sender.ActiveData));
+    Behave.Runtime.BehaveResult result = ref38.Tick( sender.ActiveAgent, sender, sender.ActiveData);
     switch (result) {
       case BehaveResult.Success: { Reset38(sender); return BehaveResult.Success; }
       case BehaveResult.Failure: { Reset38(sender); return BehaveResult.Failure; }
@@ -1706,7 +1706,7 @@ public class BTBehaviourLibraryPetsT70:Behave.Runtime.Tree {
   }
   private void Reset38( Behave.Runtime.Tree sender ) {
     if (!rst38) return;
-    ref38.Reset( sender.ActiveAgent, sender, (System.Object)(sender.ActiveData));
+    ref38.Reset( sender.ActiveAgent, sender, sender.ActiveData);
     rst38 = false;
   }
   private bool rst38 = false;
@@ -1718,7 +1718,7 @@ public class BTBehaviourLibraryPetsT70:Behave.Runtime.Tree {
   private Behave.Runtime.BehaveResult Tick39( Behave.Runtime.Tree sender ) {
     rst39=true;
     SetActiveComponent( 39 );
-    Behave.Runtime.BehaveResult result = ref39.Tick( sender.ActiveAgent, sender, (System.Object)(sender.ActiveData));
+    Behave.Runtime.BehaveResult result = ref39.Tick( sender.ActiveAgent, sender, sender.ActiveData);
     switch (result) {
       case BehaveResult.Success: { Reset39(sender); return BehaveResult.Success; }
       case BehaveResult.Failure: { Reset39(sender); return BehaveResult.Failure; }
@@ -1727,7 +1727,7 @@ public class BTBehaviourLibraryPetsT70:Behave.Runtime.Tree {
   }
   private void Reset39( Behave.Runtime.Tree sender ) {
     if (!rst39) return;
-    ref39.Reset( sender.ActiveAgent, sender, (System.Object)(sender.ActiveData));
+    ref39.Reset( sender.ActiveAgent, sender, sender.ActiveData);
     rst39 = false;
   }
   private bool rst39 = false;
@@ -1790,7 +1790,7 @@ public class BTBehaviourLibraryPetsT70:Behave.Runtime.Tree {
   private Behave.Runtime.BehaveResult Tick42( Behave.Runtime.Tree sender ) {
     rst42=true;
     SetActiveComponent( 42 );
-    Behave.Runtime.BehaveResult result = ref42.Tick( sender.ActiveAgent, sender, (System.Object)(sender.ActiveData));
+    Behave.Runtime.BehaveResult result = ref42.Tick( sender.ActiveAgent, sender, sender.ActiveData);
     switch (result) {
       case BehaveResult.Success: { Reset42(sender); return BehaveResult.Success; }
       case BehaveResult.Failure: { Reset42(sender); return BehaveResult.Failure; }
@@ -1799,7 +1799,7 @@ public class BTBehaviourLibraryPetsT70:Behave.Runtime.Tree {
   }
   private void Reset42( Behave.Runtime.Tree sender ) {
     if (!rst42) return;
-    ref42.Reset( sender.ActiveAgent, sender, (System.Object)(sender.ActiveData));
+    ref42.Reset( sender.ActiveAgent, sender, sender.ActiveData);
     rst42 = false;
   }
   private bool rst42 = false;
