@@ -772,8 +772,7 @@ public class BTBehaviourLibraryT19: Tree
             behaveResult = this.Tick4(sender);
             break;
         }
-        BehaveResult result = behaveResult;
-        switch (result)
+        switch (behaveResult)
         {
         case BehaveResult.Success:
             this.Reset0(sender);
@@ -830,8 +829,7 @@ public class BTBehaviourLibraryT19: Tree
             this.Reset1(sender);
             return BehaveResult.Success;
         }
-        BehaveResult result = behaveResult;
-        switch (result)
+        switch (behaveResult)
         {
         case BehaveResult.Success:
             this.idx1++;
@@ -961,8 +959,7 @@ public class BTBehaviourLibraryT19: Tree
             this.Reset4(sender);
             return BehaveResult.Success;
         }
-        BehaveResult result = behaveResult;
-        switch (result)
+        switch (behaveResult)
         {
         case BehaveResult.Success:
             this.idx4++;
@@ -1038,8 +1035,7 @@ public class BTBehaviourLibraryT19: Tree
         // treated.
         BehaveResult behaveResult = sender.TickAgent(34, this.init6, sender, string.Empty, 1.5f);
         sender.LastTickedDecorator = 34;
-        BehaveResult result = behaveResult;
-        switch (result)
+        switch (behaveResult)
         {
         // The decorator reports Success, so the child's Success or Failure is passed up and the
         // whole decorator resets. A running child keeps init6 false.

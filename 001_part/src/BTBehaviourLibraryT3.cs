@@ -750,9 +750,7 @@ public class BTBehaviourLibraryT3 : Tree
 			case 5: resultTick = Tick5(sender); break;
 		}
 
-		BehaveResult result = resultTick;
-
-		switch (result)
+		switch (resultTick)
 		{
 			// Both end states reset the root, so the next tick selects a branch again.
 			case BehaveResult.Success: Reset0(sender); return BehaveResult.Success;
@@ -804,9 +802,7 @@ public class BTBehaviourLibraryT3 : Tree
 			default: Reset1(sender); return BehaveResult.Success;
 		}
 
-		BehaveResult result = resultTick;
-
-		switch (result)
+		switch (resultTick)
 		{
 			case BehaveResult.Success:
                 idx1++;
@@ -995,9 +991,7 @@ public class BTBehaviourLibraryT3 : Tree
 			default: Reset5(sender); return BehaveResult.Success;
 		}
 
-		BehaveResult result = resultTick;
-
-		switch (result)
+		switch (resultTick)
 		{
 			case BehaveResult.Success:
                 idx5++;

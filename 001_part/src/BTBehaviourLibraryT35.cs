@@ -437,8 +437,7 @@ public class BTBehaviourLibraryT35 : Tree
 		// Ids are fixed component ids shared by TickAgent, ResetAgent and the Set*Forward methods:
 		// 25 start animation, 27 stop, 31 wait, 20 random rotate, 32 walk random direction, 34
 		// duration decorator. All of them must stay in step.
-		int x = id;
-		switch (x)
+		switch (id)
 		{
 			case 25 :
 			{
@@ -691,8 +690,7 @@ public class BTBehaviourLibraryT35 : Tree
 		this.activeStringParameter	= stringParameter;
 		this.activeFloatParameter	= floatParameter;
 
-		int x = id;
-		switch (x)
+		switch (id)
 		{
 			case 25 :
 			{
@@ -807,8 +805,7 @@ public class BTBehaviourLibraryT35 : Tree
 	/// </summary>
 	public override bool SetInitForward ( int id, TickForward init )
 	{
-		int x = id;
-		switch (x)
+		switch (id)
 		{
 			case 25 :
 				this.AIFStartAnimation = init;
@@ -838,8 +835,7 @@ public class BTBehaviourLibraryT35 : Tree
 	
 	public override bool SetTickForward ( int id, TickForward tick )
 	{
-		int x = id;
-		switch (x)
+		switch (id)
 		{
 			case 25 :
 				this.ATFStartAnimation = tick;
@@ -869,8 +865,7 @@ public class BTBehaviourLibraryT35 : Tree
 	
 	public override bool SetResetForward ( int id, ResetForward reset )
 	{
-		int x = id;
-		switch (x)
+		switch (id)
 		{
 			case 25 :
 				this.ARFStartAnimation = reset;
